@@ -7,14 +7,12 @@
 using System;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using BrinoVio.lib.vo;
 using BrinoVio.lib.utils;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data.OleDb;
-using BrinoVio.lib.Helpers;
 using BrinoVio.lib.dao;
 using BrinoVio.lib.Manager;
 using BrinoVio.bd;

@@ -89,11 +89,11 @@ namespace BrinoVio
 
             if (dataTareas.RowCount != 0)
             {
-                dataTareas.Columns["idTarea"].Visible = false;
-                dataTareas.Columns["idProyectoFase"].Visible = false;
+                dataTareas.Columns["IdTarea"].Visible = false;
+                dataTareas.Columns["IdProyectoFase"].Visible = false;
                 dataTareas.Columns["Accion"].Visible = false;
                 dataTareas.Columns["Descripcion"].Visible = false;
-                dataTareas.Columns["idResp"].Visible = false;
+                dataTareas.Columns["IdResp"].Visible = false;
                 dataTareas.Columns["FechaIniEstim"].Visible = false;
                 dataTareas.Columns["FechaFinEstim"].Visible = false;
                 dataTareas.Columns["Coste_tarea"].Visible = false;
@@ -114,7 +114,7 @@ namespace BrinoVio
                 TareaVO tarea2 = new TareaVO();
                 foreach (TareaVO tarea in fase.Tareas)
                 {
-                    if (tarea.IdTarea == int.Parse(dataTareas.CurrentRow.Cells["idTarea"].Value.ToString()))
+                    if (tarea.IdTarea == int.Parse(dataTareas.CurrentRow.Cells["IdTarea"].Value.ToString()))
                     {
                         ModificarTarea gi = new ModificarTarea(tarea);
                         gi.Text = "Modificar los datos de la Tarea ";
@@ -128,7 +128,8 @@ namespace BrinoVio
                     p++;
                 }
                 fase.Tareas[z] = tarea2;
-                fase.Accion = "M";
+                if (!fase.Accion.Equals("A"))
+                    fase.Accion = "M";
 
                 //Obtenemos el nombre del usuario de cada tarea
                 ArrayList tareas = new ArrayList();
@@ -143,12 +144,12 @@ namespace BrinoVio
                 if (dataTareas.RowCount != 0)
                 {
                     dataTareas.Columns["Descripcion"].Visible = false;
-                    dataTareas.Columns["idTarea"].Visible = false;
+                    dataTareas.Columns["IdTarea"].Visible = false;
                     dataTareas.Columns["Accion"].Visible = false;
-                    dataTareas.Columns["idResp"].Visible = false;
+                    dataTareas.Columns["IdResp"].Visible = false;
                     dataTareas.Columns["FechaIniEstim"].Visible = false;
                     dataTareas.Columns["FechaFinEstim"].Visible = false;
-                    dataTareas.Columns["idProyectoFase"].Visible = false;
+                    dataTareas.Columns["IdProyectoFase"].Visible = false;
                     dataTareas.Columns["Coste_tarea"].Visible = false;
                 }
             }
@@ -190,15 +191,15 @@ namespace BrinoVio
 
             if (dataTareas.RowCount != 0)
             {
-                dataTareas.Columns["idTarea"].Visible = false;
-                dataTareas.Columns["idProyectoFase"].Visible = false;
+                dataTareas.Columns["IdTarea"].Visible = false;
+                dataTareas.Columns["IdProyectoFase"].Visible = false;
                 dataTareas.Columns["Accion"].Visible = false;
                 dataTareas.Columns["Descripcion"].Visible = false;
-                dataTareas.Columns["idResp"].Visible = false;
+                dataTareas.Columns["IdResp"].Visible = false;
                 dataTareas.Columns["FechaIniEstim"].Visible = false;
                 dataTareas.Columns["FechaFinEstim"].Visible = false;
                 dataTareas.Columns["Coste_tarea"].Visible = false;
-                dataTareas.CurrentCell = dataTareas.Rows[0].Cells["nombre"];
+                dataTareas.CurrentCell = dataTareas.Rows[0].Cells["Nombre"];
 
             }
 
@@ -233,7 +234,7 @@ namespace BrinoVio
             if (dataTareas.Rows.Count != 0)
             {
                 int f = dataTareas.CurrentRow.Index;
-                String idTarea = dataTareas["idTarea", f].Value.ToString();
+                String idTarea = dataTareas["IdTarea", f].Value.ToString();
                 DialogResult dr = MessageBox.Show("¿Realmente desea eliminar la TAREA seleccionada?", "Confirmación",
                              MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dr == DialogResult.Yes)
@@ -255,7 +256,7 @@ namespace BrinoVio
                     TareaVO tarea = null;
                     foreach (TareaVO t in fase.Tareas)
                     {
-                        if (t.IdTarea == int.Parse(dataTareas.CurrentRow.Cells["idTarea"].Value.ToString()))
+                        if (t.IdTarea == int.Parse(dataTareas.CurrentRow.Cells["IdTarea"].Value.ToString()))
                         {
                             if (t.Accion.Equals("A"))
                             {

@@ -669,27 +669,27 @@ namespace BrinoVio
             this.dataGastos.DataSource = this.proyecto.Gastos;
             if ((currentCell >= 0) && (currentCell < this.dataFases.Rows.Count))
             {
-                this.dataFases.CurrentCell = this.dataFases.Rows[0].Cells["nombre"];
+                this.dataFases.CurrentCell = this.dataFases.Rows[0].Cells["Nombre"];
             }
             new NuevaFase();
             if (this.dataFases.RowCount != 0)
             {
-                this.dataFases.Columns["idProyecto"].Visible = false;
+                this.dataFases.Columns["IdProyecto"].Visible = false;
                 this.dataFases.Columns["Accion"].Visible = false;
-                this.dataFases.Columns["idFase"].Visible = false;
-                this.dataFases.Columns["idResp"].Visible = false;
+                this.dataFases.Columns["IdFase"].Visible = false;
+                this.dataFases.Columns["IdResp"].Visible = false;
                 this.dataFases.Columns["FechaIniEstim"].Visible = false;
                 this.dataFases.Columns["FechaFinEstim"].Visible = false;
-                this.dataFases.Columns["descripcion"].HeaderText = "Descripción";
-                this.dataFases.Columns["nombre"].HeaderText = "Nombre";
+                this.dataFases.Columns["Descripcion"].HeaderText = "Descripción";
+                this.dataFases.Columns["Nombre"].HeaderText = "Nombre";
             }
             if (this.dataGastos.RowCount != 0)
             {
-                this.dataGastos.Columns["idGasto"].Visible = false;
-                this.dataGastos.Columns["idProyecto"].Visible = false;
-                this.dataGastos.CurrentCell = this.dataGastos.Rows[0].Cells["concepto"];
-                this.dataGastos.Columns["valor"].HeaderText = "Coste (€)";
-                this.dataGastos.Columns["valor"].DefaultCellStyle.Format = "#,##0.00";
+                this.dataGastos.Columns["IdGasto"].Visible = false;
+                this.dataGastos.Columns["IdProyecto"].Visible = false;
+                this.dataGastos.CurrentCell = this.dataGastos.Rows[0].Cells["Concepto"];
+                this.dataGastos.Columns["Valor"].HeaderText = "Coste (€)";
+                this.dataGastos.Columns["Valor"].DefaultCellStyle.Format = "#,##0.00";
             }
             new NuevoGasto();
         }
@@ -732,13 +732,13 @@ namespace BrinoVio
             this.dataFases.DataSource = list;
             if (this.dataFases.RowCount != 0)
             {
-                this.dataFases.Columns["idProyecto"].Visible = false;
+                this.dataFases.Columns["IdProyecto"].Visible = false;
                 this.dataFases.Columns["Accion"].Visible = false;
                 this.dataFases.Columns["IdResp"].Visible = false;
                 this.dataFases.Columns["FechaIniEstim"].Visible = false;
                 this.dataFases.Columns["FechaFinEstim"].Visible = false;
-                this.dataFases.Columns["idFase"].Visible = false;
-                this.dataFases.CurrentCell = this.dataFases.Rows[0].Cells["nombre"];
+                this.dataFases.Columns["IdFase"].Visible = false;
+                this.dataFases.CurrentCell = this.dataFases.Rows[0].Cells["Nombre"];
             }
         }
 
@@ -752,7 +752,7 @@ namespace BrinoVio
                 FaseVO vo2 = new FaseVO();
                 foreach (FaseVO vo3 in this.proyecto.Fases)
                 {
-                    if (vo3.IdFase == int.Parse(this.dataFases.CurrentRow.Cells["idFase"].Value.ToString()))
+                    if (vo3.IdFase == int.Parse(this.dataFases.CurrentRow.Cells["IdFase"].Value.ToString()))
                     {
                         ModificarFase fase = new ModificarFase(vo3) {
                             Text = "Modificar los datos de la Fase "
@@ -783,7 +783,7 @@ namespace BrinoVio
                 if (this.dataFases.RowCount != 0)
                 {
                     this.dataFases.Columns["Accion"].Visible = false;
-                    this.dataFases.Columns["idFase"].Visible = false;
+                    this.dataFases.Columns["IdFase"].Visible = false;
                     this.dataFases.Columns["IdResp"].Visible = false;
                     this.dataFases.Columns["FechaIniEstim"].Visible = false;
                     this.dataFases.Columns["FechaFinEstim"].Visible = false;
@@ -800,7 +800,7 @@ namespace BrinoVio
             if (this.dataFases.Rows.Count != 0)
             {
                 int index = this.dataFases.CurrentRow.Index;
-                string idFase = this.dataFases["idFase", index].Value.ToString();
+                string idFase = this.dataFases["IdFase", index].Value.ToString();
                 if (MessageBox.Show("¿Realmente desea eliminar la FASE seleccionada?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     FaseVO item = null;
@@ -811,7 +811,7 @@ namespace BrinoVio
                     }
                     foreach (FaseVO vo2 in this.proyecto.Fases)
                     {
-                        if (vo2.IdFase == int.Parse(this.dataFases.CurrentRow.Cells["idFase"].Value.ToString()))
+                        if (vo2.IdFase == int.Parse(this.dataFases.CurrentRow.Cells["IdFase"].Value.ToString()))
                         {
                             if (vo2.Accion.Equals("N") || vo2.Accion.Equals("M") || vo2.Accion.Equals("A"))
                             {
@@ -867,11 +867,11 @@ namespace BrinoVio
             this.dataGastos.DataSource = list;
             if (this.dataGastos.RowCount != 0)
             {
-                this.dataGastos.Columns["idGasto"].Visible = false;
-                this.dataGastos.Columns["idProyecto"].Visible = false;
-                this.dataGastos.CurrentCell = this.dataGastos.Rows[0].Cells["concepto"];
-                this.dataGastos.Columns["valor"].HeaderText = "Coste (€)";
-                this.dataGastos.Columns["valor"].DefaultCellStyle.Format = "#,##0.00";
+                this.dataGastos.Columns["IdGasto"].Visible = false;
+                this.dataGastos.Columns["IdProyecto"].Visible = false;
+                this.dataGastos.CurrentCell = this.dataGastos.Rows[0].Cells["Concepto"];
+                this.dataGastos.Columns["Valor"].HeaderText = "Coste (€)";
+                this.dataGastos.Columns["Valor"].DefaultCellStyle.Format = "#,##0.00";
             }
         }
 
@@ -884,7 +884,7 @@ namespace BrinoVio
                 GastoVO vo = new GastoVO();
                 foreach (GastoVO vo2 in this.proyecto.Gastos)
                 {
-                    if (vo2.IdGasto == int.Parse(this.dataGastos.CurrentRow.Cells["idGasto"].Value.ToString()))
+                    if (vo2.IdGasto == int.Parse(this.dataGastos.CurrentRow.Cells["IdGasto"].Value.ToString()))
                     {
                         ModificarGasto gasto = new ModificarGasto(vo2);
                         gasto.ShowDialog();
@@ -903,7 +903,7 @@ namespace BrinoVio
                 this.dataGastos.DataSource = list;
                 if (this.dataGastos.RowCount != 0)
                 {
-                    this.dataGastos.Columns["idGasto"].Visible = false;
+                    this.dataGastos.Columns["IdGasto"].Visible = false;
                 }
             }
             else
@@ -917,13 +917,13 @@ namespace BrinoVio
             if (this.dataGastos.Rows.Count != 0)
             {
                 int index = this.dataGastos.CurrentRow.Index;
-                string idGasto = this.dataGastos["idGasto", index].Value.ToString();
+                string idGasto = this.dataGastos["IdGasto", index].Value.ToString();
                 if (MessageBox.Show("¿Realmente desea eliminar el GASTO seleccionado?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     GastoVO item = new GastoVO();
                     foreach (GastoVO vo2 in this.proyecto.Gastos)
                     {
-                        if (vo2.IdGasto == int.Parse(this.dataGastos.CurrentRow.Cells["idGasto"].Value.ToString()))
+                        if (vo2.IdGasto == int.Parse(this.dataGastos.CurrentRow.Cells["IdGasto"].Value.ToString()))
                         {
                             item = vo2;
                         }
@@ -938,7 +938,7 @@ namespace BrinoVio
                     this.dataGastos.DataSource = list;
                     if (this.dataGastos.RowCount != 0)
                     {
-                        this.dataGastos.Columns["idGasto"].Visible = false;
+                        this.dataGastos.Columns["IdGasto"].Visible = false;
                     }
                 }
             }

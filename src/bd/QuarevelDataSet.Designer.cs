@@ -992,6 +992,361 @@ namespace BrinoVio.bd {
                 }
             }
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public QuarevelDataSet() {
+            this.DataSetName = "QuarevelDataSet";
+            this.Tables.Add(new ProyectosDataTable());
+            this.Tables.Add(new Tarea_UsuarioDataTable());
+            this.Tables.Add(new TareasDataTable());
+            this.Tables.Add(new UsuariosDataTable());
+            this.Tables.Add(new ClientesDataTable());
+            this.Tables.Add(new EstadoDataTable());
+            this.Tables.Add(new FasesDataTable());
+            this.Tables.Add(new GastosDataTable());
+            this.Tables.Add(new ImputacionDataTable());
+            this.Tables.Add(new Proyecto_FaseDataTable());
+            this.Relations.Add(new global::System.Data.DataRelation("ClientesProyectos", this.Tables["Clientes"].Columns["Id"], this.Tables["Proyectos"].Columns["cliente"], false));
+            this.Relations.Add(new global::System.Data.DataRelation("EstadoProyectos", this.Tables["Estado"].Columns["Id"], this.Tables["Proyectos"].Columns["estado"], false));
+            this.Relations.Add(new global::System.Data.DataRelation("UsuariosProyectos", this.Tables["Usuarios"].Columns["Id"], this.Tables["Proyectos"].Columns["usuario"], false));
+            this.Relations.Add(new global::System.Data.DataRelation("ProyectosFases", this.Tables["Proyectos"].Columns["Id"], this.Tables["Fases"].Columns["idProyecto"], false));
+            this.Relations.Add(new global::System.Data.DataRelation("ProyectosGastos", this.Tables["Proyectos"].Columns["Id"], this.Tables["Gastos"].Columns["idProyecto"], false));
+            this.Relations.Add(new global::System.Data.DataRelation("FasesTareas", this.Tables["Fases"].Columns["Id"], this.Tables["Tareas"].Columns["proyecto_fase"], false));
+            this.Relations.Add(new global::System.Data.DataRelation("TareasTarea_Usuario", this.Tables["Tareas"].Columns["Id"], this.Tables["Tarea_Usuario"].Columns["idTarea"], false));
+            this.Relations.Add(new global::System.Data.DataRelation("UsuariosTarea_Usuario", this.Tables["Usuarios"].Columns["Id"], this.Tables["Tarea_Usuario"].Columns["idUsuario"], false));
+            this.Relations.Add(new global::System.Data.DataRelation("Tarea_UsuarioImputacion", this.Tables["Tarea_Usuario"].Columns["Id"], this.Tables["Imputacion"].Columns["idimputacion"], false));
+        }
+
+        public partial class ProyectosDataTable : global::System.Data.DataTable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProyectosDataTable() {
+                this.TableName = "Proyectos";
+                this.descripcionColumn = this.Columns.Add("descripcion", typeof(string));
+                this.usuarioColumn = this.Columns.Add("usuario", typeof(int));
+                this.fecha_ini_estimColumn = this.Columns.Add("fecha_ini_estim", typeof(global::System.DateTime));
+                this.fecha_fin_estimColumn = this.Columns.Add("fecha_fin_estim", typeof(global::System.DateTime));
+                this.horas_estimColumn = this.Columns.Add("horas_estim", typeof(double));
+                this.precio_estimColumn = this.Columns.Add("precio_estim", typeof(double));
+                this.fecha_ini_realColumn = this.Columns.Add("fecha_ini_real", typeof(global::System.DateTime));
+                this.fecha_fin_realColumn = this.Columns.Add("fecha_fin_real", typeof(global::System.DateTime));
+                this.horas_realesColumn = this.Columns.Add("horas_reales", typeof(double));
+                this.precio_realColumn = this.Columns.Add("precio_real", typeof(double));
+                this.clienteColumn = this.Columns.Add("cliente", typeof(int));
+                this.nombreColumn = this.Columns.Add("nombre", typeof(string));
+                this.estadoColumn = this.Columns.Add("estado", typeof(int));
+                this.IdColumn = this.Columns.Add("Id", typeof(int));
+            }
+
+            public global::System.Data.DataColumn descripcionColumn { get; private set; }
+            public global::System.Data.DataColumn usuarioColumn { get; private set; }
+            public global::System.Data.DataColumn fecha_ini_estimColumn { get; private set; }
+            public global::System.Data.DataColumn fecha_fin_estimColumn { get; private set; }
+            public global::System.Data.DataColumn horas_estimColumn { get; private set; }
+            public global::System.Data.DataColumn precio_estimColumn { get; private set; }
+            public global::System.Data.DataColumn fecha_ini_realColumn { get; private set; }
+            public global::System.Data.DataColumn fecha_fin_realColumn { get; private set; }
+            public global::System.Data.DataColumn horas_realesColumn { get; private set; }
+            public global::System.Data.DataColumn precio_realColumn { get; private set; }
+            public global::System.Data.DataColumn clienteColumn { get; private set; }
+            public global::System.Data.DataColumn nombreColumn { get; private set; }
+            public global::System.Data.DataColumn estadoColumn { get; private set; }
+            public global::System.Data.DataColumn IdColumn { get; private set; }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ProyectosRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(ProyectosRow);
+            }
+        }
+
+        public partial class Tarea_UsuarioDataTable : global::System.Data.DataTable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Tarea_UsuarioDataTable() {
+                this.TableName = "Tarea_Usuario";
+                this.IdColumn = this.Columns.Add("Id", typeof(int));
+                this.idTareaColumn = this.Columns.Add("idTarea", typeof(int));
+                this.idUsuarioColumn = this.Columns.Add("idUsuario", typeof(int));
+            }
+
+            public global::System.Data.DataColumn IdColumn { get; private set; }
+            public global::System.Data.DataColumn idTareaColumn { get; private set; }
+            public global::System.Data.DataColumn idUsuarioColumn { get; private set; }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Tarea_UsuarioRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(Tarea_UsuarioRow);
+            }
+        }
+
+        public partial class TareasDataTable : global::System.Data.DataTable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TareasDataTable() {
+                this.TableName = "Tareas";
+                this.IdColumn = this.Columns.Add("Id", typeof(int));
+                this.nombreColumn = this.Columns.Add("nombre", typeof(string));
+                this.descripcionColumn = this.Columns.Add("descripcion", typeof(string));
+                this.horasColumn = this.Columns.Add("horas", typeof(double));
+                this.proyecto_faseColumn = this.Columns.Add("proyecto_fase", typeof(int));
+            }
+
+            public global::System.Data.DataColumn IdColumn { get; private set; }
+            public global::System.Data.DataColumn nombreColumn { get; private set; }
+            public global::System.Data.DataColumn descripcionColumn { get; private set; }
+            public global::System.Data.DataColumn horasColumn { get; private set; }
+            public global::System.Data.DataColumn proyecto_faseColumn { get; private set; }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TareasRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(TareasRow);
+            }
+        }
+
+        public partial class UsuariosDataTable : global::System.Data.DataTable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UsuariosDataTable() {
+                this.TableName = "Usuarios";
+                this.nombreColumn = this.Columns.Add("nombre", typeof(string));
+                this.apellidosColumn = this.Columns.Add("apellidos", typeof(string));
+                this.nifColumn = this.Columns.Add("nif", typeof(string));
+                this.telefonoColumn = this.Columns.Add("telefono", typeof(string));
+                this.mailColumn = this.Columns.Add("mail", typeof(string));
+                this.direccionColumn = this.Columns.Add("direccion", typeof(string));
+                this.localidadColumn = this.Columns.Add("localidad", typeof(string));
+                this.cpColumn = this.Columns.Add("cp", typeof(string));
+                this.provinciaColumn = this.Columns.Add("provincia", typeof(string));
+                this.paisColumn = this.Columns.Add("pais", typeof(string));
+                this.sueldoColumn = this.Columns.Add("sueldo", typeof(double));
+                this.formacionColumn = this.Columns.Add("formacion", typeof(string));
+                this.informacionColumn = this.Columns.Add("informacion", typeof(string));
+                this.IdColumn = this.Columns.Add("Id", typeof(int));
+            }
+
+            public global::System.Data.DataColumn nombreColumn { get; private set; }
+            public global::System.Data.DataColumn apellidosColumn { get; private set; }
+            public global::System.Data.DataColumn nifColumn { get; private set; }
+            public global::System.Data.DataColumn telefonoColumn { get; private set; }
+            public global::System.Data.DataColumn mailColumn { get; private set; }
+            public global::System.Data.DataColumn direccionColumn { get; private set; }
+            public global::System.Data.DataColumn localidadColumn { get; private set; }
+            public global::System.Data.DataColumn cpColumn { get; private set; }
+            public global::System.Data.DataColumn provinciaColumn { get; private set; }
+            public global::System.Data.DataColumn paisColumn { get; private set; }
+            public global::System.Data.DataColumn sueldoColumn { get; private set; }
+            public global::System.Data.DataColumn formacionColumn { get; private set; }
+            public global::System.Data.DataColumn informacionColumn { get; private set; }
+            public global::System.Data.DataColumn IdColumn { get; private set; }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new UsuariosRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(UsuariosRow);
+            }
+        }
+
+        public partial class ClientesRow : global::System.Data.DataRow {
+
+            private ClientesDataTable tableClientes;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ClientesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableClientes = ((ClientesDataTable)(this.Table));
+            }
+        }
+
+        public partial class ClientesDataTable : global::System.Data.DataTable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ClientesDataTable() {
+                this.TableName = "Clientes";
+                this.direccionColumn = this.Columns.Add("direccion", typeof(string));
+                this.cpColumn = this.Columns.Add("cp", typeof(string));
+                this.poblacionColumn = this.Columns.Add("poblacion", typeof(string));
+                this.provinciaColumn = this.Columns.Add("provincia", typeof(string));
+                this.paisColumn = this.Columns.Add("pais", typeof(string));
+                this.telefono1Column = this.Columns.Add("telefono1", typeof(string));
+                this.telefono2Column = this.Columns.Add("telefono2", typeof(string));
+                this.faxColumn = this.Columns.Add("fax", typeof(string));
+                this.mailColumn = this.Columns.Add("mail", typeof(string));
+                this.webColumn = this.Columns.Add("web", typeof(string));
+                this.personacontColumn = this.Columns.Add("personacont", typeof(string));
+                this.apecontColumn = this.Columns.Add("apecont", typeof(string));
+                this.telefono1contColumn = this.Columns.Add("telefono1cont", typeof(string));
+                this.telefono2contColumn = this.Columns.Add("telefono2cont", typeof(string));
+                this.cargoColumn = this.Columns.Add("cargo", typeof(string));
+                this.mailcontColumn = this.Columns.Add("mailcont", typeof(string));
+                this.observacionesColumn = this.Columns.Add("observaciones", typeof(string));
+                this.IdColumn = this.Columns.Add("Id", typeof(int));
+                this.razon_socialColumn = this.Columns.Add("razon_social", typeof(string));
+                this.nombreColumn = this.Columns.Add("nombre", typeof(string));
+                this.cifColumn = this.Columns.Add("cif", typeof(string));
+                this.sectorColumn = this.Columns.Add("sector", typeof(string));
+            }
+
+            public global::System.Data.DataColumn direccionColumn { get; private set; }
+            public global::System.Data.DataColumn cpColumn { get; private set; }
+            public global::System.Data.DataColumn poblacionColumn { get; private set; }
+            public global::System.Data.DataColumn provinciaColumn { get; private set; }
+            public global::System.Data.DataColumn paisColumn { get; private set; }
+            public global::System.Data.DataColumn telefono1Column { get; private set; }
+            public global::System.Data.DataColumn telefono2Column { get; private set; }
+            public global::System.Data.DataColumn faxColumn { get; private set; }
+            public global::System.Data.DataColumn mailColumn { get; private set; }
+            public global::System.Data.DataColumn webColumn { get; private set; }
+            public global::System.Data.DataColumn personacontColumn { get; private set; }
+            public global::System.Data.DataColumn apecontColumn { get; private set; }
+            public global::System.Data.DataColumn telefono1contColumn { get; private set; }
+            public global::System.Data.DataColumn telefono2contColumn { get; private set; }
+            public global::System.Data.DataColumn cargoColumn { get; private set; }
+            public global::System.Data.DataColumn mailcontColumn { get; private set; }
+            public global::System.Data.DataColumn observacionesColumn { get; private set; }
+            public global::System.Data.DataColumn IdColumn { get; private set; }
+            public global::System.Data.DataColumn razon_socialColumn { get; private set; }
+            public global::System.Data.DataColumn nombreColumn { get; private set; }
+            public global::System.Data.DataColumn cifColumn { get; private set; }
+            public global::System.Data.DataColumn sectorColumn { get; private set; }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ClientesRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(ClientesRow);
+            }
+        }
+
+        public partial class EstadoDataTable : global::System.Data.DataTable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EstadoDataTable() {
+                this.TableName = "Estado";
+                this.IdColumn = this.Columns.Add("Id", typeof(int));
+                this.estadoColumn = this.Columns.Add("estado", typeof(string));
+            }
+
+            public global::System.Data.DataColumn IdColumn { get; private set; }
+            public global::System.Data.DataColumn estadoColumn { get; private set; }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new EstadoRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(EstadoRow);
+            }
+        }
+
+        public partial class FasesDataTable : global::System.Data.DataTable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FasesDataTable() {
+                this.TableName = "Fases";
+                this.IdColumn = this.Columns.Add("Id", typeof(int));
+                this.nombreColumn = this.Columns.Add("nombre", typeof(string));
+                this.descripcionColumn = this.Columns.Add("descripcion", typeof(string));
+                this.idProyectoColumn = this.Columns.Add("idProyecto", typeof(int));
+            }
+
+            public global::System.Data.DataColumn IdColumn { get; private set; }
+            public global::System.Data.DataColumn nombreColumn { get; private set; }
+            public global::System.Data.DataColumn descripcionColumn { get; private set; }
+            public global::System.Data.DataColumn idProyectoColumn { get; private set; }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new FasesRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(FasesRow);
+            }
+        }
+
+        public partial class GastosDataTable : global::System.Data.DataTable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GastosDataTable() {
+                this.TableName = "Gastos";
+                this.IdColumn = this.Columns.Add("Id", typeof(int));
+                this.conceptoColumn = this.Columns.Add("concepto", typeof(string));
+                this.valorColumn = this.Columns.Add("valor", typeof(double));
+                this.descripcionColumn = this.Columns.Add("descripcion", typeof(string));
+                this.idProyectoColumn = this.Columns.Add("idProyecto", typeof(int));
+            }
+
+            public global::System.Data.DataColumn IdColumn { get; private set; }
+            public global::System.Data.DataColumn conceptoColumn { get; private set; }
+            public global::System.Data.DataColumn valorColumn { get; private set; }
+            public global::System.Data.DataColumn descripcionColumn { get; private set; }
+            public global::System.Data.DataColumn idProyectoColumn { get; private set; }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new GastosRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(GastosRow);
+            }
+        }
+
+        public partial class ImputacionDataTable : global::System.Data.DataTable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ImputacionDataTable() {
+                this.TableName = "Imputacion";
+                this.IdColumn = this.Columns.Add("Id", typeof(int));
+                this.idimputacionColumn = this.Columns.Add("idimputacion", typeof(int));
+                this.horasColumn = this.Columns.Add("horas", typeof(int));
+            }
+
+            public global::System.Data.DataColumn IdColumn { get; private set; }
+            public global::System.Data.DataColumn idimputacionColumn { get; private set; }
+            public global::System.Data.DataColumn horasColumn { get; private set; }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ImputacionRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(ImputacionRow);
+            }
+        }
+
+        public partial class Proyecto_FaseDataTable : global::System.Data.DataTable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Proyecto_FaseDataTable() {
+                this.TableName = "Proyecto_Fase";
+                this.IdColumn = this.Columns.Add("Id", typeof(int));
+                this.idProyectoColumn = this.Columns.Add("idProyecto", typeof(int));
+                this.idFaseColumn = this.Columns.Add("idFase", typeof(int));
+            }
+
+            public global::System.Data.DataColumn IdColumn { get; private set; }
+            public global::System.Data.DataColumn idProyectoColumn { get; private set; }
+            public global::System.Data.DataColumn idFaseColumn { get; private set; }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Proyecto_FaseRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(Proyecto_FaseRow);
+            }
+        }
     }
 }
 

@@ -5,6 +5,7 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using BrinoVio.lib.vo;
 using BrinoVio.lib.utils;
+using BrinoVio.bd;
 
 namespace BrinoVio.lib.dao
 {
