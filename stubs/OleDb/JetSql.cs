@@ -3,7 +3,8 @@
  * statements use into PostgreSQL, and no others. `?` and `@name` markers become $1, $2, ... in the
  * order they appear; [column] loses its brackets; a select-list alias used again in the same
  * select list is replaced by its expression; UPDATE A INNER JOIN B ON ... SET ... WHERE ... becomes
- * one statement with a data-modifying WITH. String + is an operator that stubs/jet.sql defines.
+ * one statement with a data-modifying WITH; LIKE becomes ILIKE, as Jet's LIKE ignores case. String +
+ * is an operator that stubs/jet.sql defines.
  */
 using System.Collections.Generic;
 using System.Text;
@@ -17,6 +18,7 @@ namespace System.Data.OleDb
         {
             sql = Marcadores(sql).Trim().TrimEnd(';').Trim();
             sql = AliasDelSelect(sql);
+            sql = Regex.Replace(sql, @"('[^']*')|\bLIKE\b", m => m.Groups[1].Success ? m.Value : "ILIKE", RegexOptions.IgnoreCase);
             return UpdateConJoin(sql);
         }
 
