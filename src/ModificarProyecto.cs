@@ -727,7 +727,8 @@ namespace BrinoVio
             {
                 uvo = new UsuariosManager().getUsuario(vo2.IdResp);
                 vo2.UsuarioResponsable = uvo.Nombre + " " + uvo.Apellidos;
-                list.Add(vo2);
+                if (!vo2.Accion.Equals("E"))
+                    list.Add(vo2);
             }
             this.dataFases.DataSource = list;
             if (this.dataFases.RowCount != 0)
@@ -777,7 +778,8 @@ namespace BrinoVio
                 {
                     uvo = new UsuariosManager().getUsuario(vo4.IdResp);
                     vo4.UsuarioResponsable = uvo.Nombre + " " + uvo.Apellidos;
-                    list.Add(vo4);
+                    if (!vo4.Accion.Equals("E"))
+                        list.Add(vo4);
                 }
                 this.dataFases.DataSource = list;
                 if (this.dataFases.RowCount != 0)
