@@ -54,7 +54,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public sealed class OleDbConnection : IDisposable
+    public sealed class OleDbConnection
     {
         internal readonly NpgsqlConnection conexion;
 
@@ -84,11 +84,6 @@ namespace System.Data.OleDb
             conexion.Close();
         }
 
-        public void Dispose()
-        {
-            conexion.Dispose();
-        }
-
         public OleDbCommand CreateCommand()
         {
             return new OleDbCommand(null, this);
@@ -112,14 +107,14 @@ namespace System.Data.OleDb
 
     public sealed class OleDbParameter
     {
+        /// <summary>
+        /// Parameters are bound by position, and the server gives them the column's type: the
+        /// name and the type are not kept.
+        /// </summary>
         public OleDbParameter(string name, OleDbType dataType)
         {
-            ParameterName = name;
-            OleDbType = dataType;
         }
 
-        public string ParameterName { get; set; }
-        public OleDbType OleDbType { get; set; }
         public object Value { get; set; }
     }
 
@@ -134,23 +129,19 @@ namespace System.Data.OleDb
         }
     }
 
-    public sealed class OleDbCommand : IDisposable
+    public sealed class OleDbCommand
     {
-        public OleDbCommand()
+        private readonly OleDbConnection connection;
+
+        public OleDbCommand(string cmdText, OleDbConnection connection)
         {
             Parameters = new OleDbParameterCollection();
-            CommandType = CommandType.Text;
-        }
-
-        public OleDbCommand(string cmdText, OleDbConnection connection) : this()
-        {
             CommandText = cmdText;
-            Connection = connection;
+            this.connection = connection;
         }
 
         public string CommandText { get; set; }
         public CommandType CommandType { get; set; }
-        public OleDbConnection Connection { get; set; }
         public OleDbParameterCollection Parameters { get; private set; }
 
         /// <summary>
@@ -160,7 +151,7 @@ namespace System.Data.OleDb
         /// </summary>
         internal NpgsqlCommand Traducir()
         {
-            NpgsqlCommand cmd = new NpgsqlCommand(JetSql.Traducir(CommandText), Connection.conexion);
+            NpgsqlCommand cmd = new NpgsqlCommand(JetSql.Traducir(CommandText), connection.conexion);
             foreach (OleDbParameter p in Parameters.lista)
             {
                 NpgsqlParameter np = new NpgsqlParameter();
@@ -185,13 +176,9 @@ namespace System.Data.OleDb
         {
             return OleDbException.Ejecutar(() => new OleDbDataReader(Traducir().ExecuteReader()));
         }
-
-        public void Dispose()
-        {
-        }
     }
 
-    public sealed class OleDbDataReader : IDisposable
+    public sealed class OleDbDataReader
     {
         private readonly NpgsqlDataReader lector;
 
@@ -208,16 +195,6 @@ namespace System.Data.OleDb
         public bool Read()
         {
             return OleDbException.Ejecutar(() => lector.Read());
-        }
-
-        public void Close()
-        {
-            lector.Close();
-        }
-
-        public void Dispose()
-        {
-            lector.Dispose();
         }
     }
 
