@@ -19,7 +19,7 @@ namespace BrinoVio
         //Fase que CONTIENE LAS DOS TABLAS (TAREAS)
         public FaseVO fase;
         private DataSet dsUsuarios;
-        private int orden = 1;
+        private static int orden = -1;
         public bool aceptar = false;
 
         private IContainer components = null;
@@ -72,7 +72,7 @@ namespace BrinoVio
                 tarea = hs.tarea;
                 tarea.IdTarea = orden;
                 tarea.Accion = "A";
-                orden = orden + 1;
+                orden = orden - 1;
                 fase.Tareas.Add(tarea);
             }
 

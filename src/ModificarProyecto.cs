@@ -44,8 +44,8 @@ namespace BrinoVio
         private Label label8;
         private Label label9;
         private NumericUpDown numericUpDown1;
-        private int ordenFases = 1;
-        private int ordenGastos = 1;
+        private int ordenFases = -1;
+        private int ordenGastos = -1;
         private ProyectoVO proyecto;
         private RichTextBox richTextBox1;
         private TextBox textBox7;
@@ -110,9 +110,9 @@ namespace BrinoVio
                     {
                         MessageBox.Show(exception.Message, "¡¡ERROR!!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
+                    this.Close();
                 }
             }
-            this.Close();
         }
 
         private void cmdCancelar_Click(object sender, EventArgs e)
@@ -719,7 +719,7 @@ namespace BrinoVio
                 FaseVO item = fase.fase;
                 item.IdFase = this.ordenFases;
                 item.Accion = "A";
-                this.ordenFases++;
+                this.ordenFases--;
                 this.proyecto.Fases.Add(item);
             }
             ArrayList list = new ArrayList();
@@ -858,7 +858,7 @@ namespace BrinoVio
             {
                 GastoVO item = gasto.gasto;
                 item.IdGasto = this.ordenGastos;
-                this.ordenGastos++;
+                this.ordenGastos--;
                 this.proyecto.Gastos.Add(item);
             }
             ArrayList list = new ArrayList();

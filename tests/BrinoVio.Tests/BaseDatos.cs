@@ -17,14 +17,12 @@ namespace BrinoVio.Tests
         static readonly string cadena = ConfigurationManager.ConnectionStrings["gespro"].ConnectionString;
 
         /// <summary>
-        /// Vacía todas las tablas. Los ids de fases, tareas y gastos empiezan en 101, para que no
-        /// coincidan con los que las pantallas dan a las fases, tareas y gastos nuevos (1, 2...).
+        /// Vacía todas las tablas; los ids vuelven a empezar en 1, como en una base de datos nueva.
         /// </summary>
         public static void Vaciar()
         {
             Consulta("TRUNCATE Clientes, Estado, Usuarios, Proyectos, Fases, Tareas, Tarea_Usuario, Imputacion, Gastos, " +
-                "Informe_Costes_Proyecto_Estimado, rptCoste_Proyecto, InformeProyEstadoDatosProyecto, a, InformeProyEstadoLanzar RESTART IDENTITY; " +
-                "SELECT setval('fases_id_seq', 100), setval('tareas_id_seq', 100), setval('gastos_id_seq', 100)");
+                "Informe_Costes_Proyecto_Estimado, rptCoste_Proyecto, InformeProyEstadoDatosProyecto, a, InformeProyEstadoLanzar RESTART IDENTITY");
         }
 
         public static DataTable Consulta(string sql, params object[] valores)

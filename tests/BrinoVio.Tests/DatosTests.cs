@@ -179,12 +179,12 @@ namespace BrinoVio.Tests
             Assert.Equal("Viaje:120,5@" + web + "|Hotel:80@" + web + "|Licencia:300@" + erp, Gastos());
             Assert.Equal(3, manager.getGastos().Tables["Gastos"].Rows.Count);
             Assert.Equal(2, manager.findGastos("idProyecto", true, web.ToString()).Tables["Gastos"].Rows.Count);
-            Assert.Equal(101, manager.findGastos("valor", true, "120.5").Tables["Gastos"].Rows.Cast<DataRow>().Single()["id"]);
-            Assert.Equal(102, manager.findGastos("concepto", false, "Hotel").Tables["Gastos"].Rows.Cast<DataRow>().Single()["id"]);
+            Assert.Equal(1, manager.findGastos("valor", true, "120.5").Tables["Gastos"].Rows.Cast<DataRow>().Single()["id"]);
+            Assert.Equal(2, manager.findGastos("concepto", false, "Hotel").Tables["Gastos"].Rows.Cast<DataRow>().Single()["id"]);
 
-            Assert.True(manager.updateGasto("102", NuevoGasto(erp, "Hostal", 60)));
+            Assert.True(manager.updateGasto("2", NuevoGasto(erp, "Hostal", 60)));
             Assert.Equal("Viaje:120,5@" + web + "|Hostal:60@" + erp + "|Licencia:300@" + erp, Gastos());
-            Assert.True(manager.deleteGasto("101"));
+            Assert.True(manager.deleteGasto("1"));
             Assert.Equal("Hostal:60@" + erp + "|Licencia:300@" + erp, Gastos());
             Assert.True(manager.setGasto(NuevoGasto(web, "Taxi", 15)));
             Assert.True(manager.deleteGastosProyecto(erp));
@@ -234,16 +234,16 @@ namespace BrinoVio.Tests
             Assert.Equal(diseno, dao.findFases("nombre", false, "Diseño").Tables["Fases"].Rows.Cast<DataRow>().Single()["id"]);
 
             Assert.True(dao.setFase(NuevaFase(web, "Pruebas", ana)));
-            Assert.Equal(103, dao.getIdUltimaFase());
-            Assert.Equal("01/03/2026", BaseDatos.Valor("SELECT fecha_ini_estim FROM Fases WHERE Id = 103"));
-            Assert.True(dao.updateFase("103", NuevaFase(erp, "Despliegue", ana)));
-            Assert.Equal("101:Diseño@" + web + "|102:Análisis@" + erp + "|103:Despliegue@" + erp, Fases());
+            Assert.Equal(3, dao.getIdUltimaFase());
+            Assert.Equal("01/03/2026", BaseDatos.Valor("SELECT fecha_ini_estim FROM Fases WHERE Id = 3"));
+            Assert.True(dao.updateFase("3", NuevaFase(erp, "Despliegue", ana)));
+            Assert.Equal("1:Diseño@" + web + "|2:Análisis@" + erp + "|3:Despliegue@" + erp, Fases());
 
-            Assert.True(dao.deleteFase("101"));
-            Assert.Equal("102:Análisis@" + erp + "|103:Despliegue@" + erp, Fases());
+            Assert.True(dao.deleteFase("1"));
+            Assert.Equal("2:Análisis@" + erp + "|3:Despliegue@" + erp, Fases());
             BaseDatos.Fase(web, "Cierre", ana);
             Assert.True(dao.deleteFasesProyecto(erp));
-            Assert.Equal("104:Cierre@" + web, Fases());
+            Assert.Equal("4:Cierre@" + web, Fases());
             Assert.True(dao.deleteFases());
             Assert.Equal("", Fases());
         }

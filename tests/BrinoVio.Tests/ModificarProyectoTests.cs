@@ -232,8 +232,67 @@ namespace BrinoVio.Tests
                 Escribir(ventana, "textBox7", casos[i, 1]);
                 Pantallas.Responder(() => Pantallas.Pulsar(ventana, "button2"), Pantallas.Mensaje(casos[i, 2]));
                 // Guardar borra y vuelve a insertar los gastos: el gasto conserva su id si no se guardó
-                Assert.Equal("Web|1000|101", Filas("SELECT p.nombre, p.precio_estim, g.Id FROM Proyectos p JOIN Gastos g ON g.idProyecto = p.Id"));
+                Assert.Equal("Web|1000|1", Filas("SELECT p.nombre, p.precio_estim, g.Id FROM Proyectos p JOIN Gastos g ON g.idProyecto = p.Id"));
+                // La ventana sigue abierta con lo escrito, para completarlo
+                Assert.True(ventana.Visible);
+                Assert.Equal(casos[i, 0] + "|" + casos[i, 1], Pantallas.Control<TextBox>(ventana, "txtProyecto").Text + "|" + Pantallas.Control<TextBox>(ventana, "textBox7").Text);
+                ventana.Close();
             }
+        }
+
+        [Fact]
+        public void FasesTareasYGastosNuevosNoSeConfundenConLosGuardadosDeIgualId()
+        {
+            Datos();
+            int prototipo = BaseDatos.Fase(web, "Prototipo", ana);
+            int pantallas = BaseDatos.Tarea(prototipo, "Pantallas", 10, ana, 200);
+            BaseDatos.Imputacion(pantallas, ana, 3, new DateTime(2026, 2, 5));
+            Assert.Equal(new[] { 1, 1, 1 }, new[] { prototipo, pantallas, Gasto(web, "Dominio", 12) });
+            Action<Form> nuevaTarea(string nombre) => Guardar("textBox1", nombre, "richTextBox1", "-", "numericUpDown1", 2, "cmbUsuario", ana,
+                "dateTimePicker1", new DateTime(2026, 2, 2), "dateTimePicker2", new DateTime(2026, 2, 3));
+            ModificarProyecto ventana = Pantallas.Abrir(new ModificarProyecto(web));
+
+            // Una fase nueva que se borra: ni se avisa de las imputaciones de Prototipo ni se borra Prototipo
+            Pantallas.Responder(() => Pantallas.Pulsar(ventana, "toolStripButton1"),
+                Guardar("textBox1", "Borrador", "richTextBox1", "-", "cmbUsuario", ana, "dateTimePicker1", new DateTime(2026, 3, 1), "dateTimePicker2", new DateTime(2026, 3, 2)));
+            Seleccionar(ventana, "dataFases", "Nombre", "Borrador");
+            Pantallas.Responder(() => Pantallas.Pulsar(ventana, "toolStripButton3"),
+                Si("¿Realmente desea eliminar la FASE seleccionada?"), Pantallas.Mensaje("Fase Eliminada"));
+            Assert.Equal("Prototipo", Columna(Pantallas.Control<DataGridView>(ventana, "dataFases"), "Nombre"));
+
+            // Un gasto nuevo y se borra el guardado
+            Pantallas.Responder(() => Pantallas.Pulsar(ventana, "toolStripButton5"), Guardar("textBox1", "Publicidad", "richTextBox1", "-", "textBox2", "40"));
+            Seleccionar(ventana, "dataGastos", "Concepto", "Dominio");
+            Pantallas.Responder(() => Pantallas.Pulsar(ventana, "toolStripButton7"),
+                Si("¿Realmente desea eliminar el GASTO seleccionado?"), Pantallas.Mensaje("Gasto Eliminado"));
+            Assert.Equal("Publicidad", Columna(Pantallas.Control<DataGridView>(ventana, "dataGastos"), "Concepto"));
+
+            // Dos aperturas de la fase: una tarea nueva que se borra, otra que se queda y otra que se cambia
+            Pantallas.Responder(() => Pantallas.Pulsar(ventana, "toolStripButton2"), fase =>
+            {
+                Pantallas.Responder(() => Pantallas.Pulsar(fase, "toolStripButton1"), nuevaTarea("Textos"));
+                Pantallas.Responder(() => Pantallas.Pulsar(fase, "toolStripButton1"), nuevaTarea("Iconos"));
+                Seleccionar(fase, "dataTareas", "Nombre", "Iconos");
+                Pantallas.Responder(() => Pantallas.Pulsar(fase, "toolStripButton3"),
+                    Si("¿Realmente desea eliminar la TAREA seleccionada?"), Pantallas.Mensaje("Tarea Eliminada"));
+                Pantallas.Pulsar(fase, "button1");
+            });
+            Pantallas.Responder(() => Pantallas.Pulsar(ventana, "toolStripButton2"), fase =>
+            {
+                Pantallas.Responder(() => Pantallas.Pulsar(fase, "toolStripButton1"), nuevaTarea("Logo"));
+                Seleccionar(fase, "dataTareas", "Nombre", "Logo");
+                Pantallas.Responder(() => Pantallas.Pulsar(fase, "toolStripButton2"), Guardar("numericUpDown1", 7));
+                Assert.Equal("Pantallas, Textos, Logo", Columna(Pantallas.Control<DataGridView>(fase, "dataTareas"), "Nombre"));
+                Pantallas.Pulsar(fase, "button1");
+            });
+            Pantallas.Responder(() => Pantallas.Pulsar(ventana, "button2"));
+            Assert.False(ventana.Visible);
+
+            Assert.Equal("1|Prototipo", Filas("SELECT Id, nombre FROM Fases"));
+            Assert.Equal("Prototipo|Pantallas|10|3; Prototipo|Textos|2|; Prototipo|Logo|7|",
+                Filas("SELECT f.nombre, t.nombre, t.horas, i.horas FROM Tareas t JOIN Fases f ON f.Id = t.proyecto_fase " +
+                    "LEFT JOIN Tarea_Usuario tu ON tu.idTarea = t.Id LEFT JOIN Imputacion i ON i.idimputacion = tu.Id ORDER BY t.Id"));
+            Assert.Equal("Publicidad|40", Filas("SELECT concepto, valor FROM Gastos"));
         }
 
         [Fact]
