@@ -31,6 +31,11 @@ namespace BrinoVio
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                (this.crystalReportViewer1.ReportSource as IDisposable)?.Dispose();
+                this.CrystalReport11.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -30,6 +30,11 @@ namespace BrinoVio
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                (this.crystalReportViewer1.ReportSource as IDisposable)?.Dispose();
+                this.CrystalReport41.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -12,6 +12,7 @@ using System.ComponentModel;
 using Microsoft.Win32;
 using BrinoVio.lib.Manager;
 using System.Data;
+using System.Globalization;
 
 namespace BrinoVio
 {
@@ -136,8 +137,8 @@ namespace BrinoVio
             else{
                 // dateTimePicker2 is the from date and dateTimePicker1 the to date, matching the
                 // Fecha desde and Fecha hasta labels beside them.
-                dateFrom = dateTimePicker2.Text;
-                dateTo = dateTimePicker1.Text;
+                dateFrom = dateTimePicker2.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+                dateTo = dateTimePicker1.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
             }
 
             if (!dateFrom.Equals(""))

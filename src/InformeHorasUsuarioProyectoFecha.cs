@@ -23,6 +23,10 @@ namespace BrinoVio
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                (this.crystalReportViewer1.ReportSource as IDisposable)?.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -219,12 +219,13 @@ namespace BrinoVio
                 fase.FechaFinEstim = dateTimePicker1.Text;
                 fase.FechaIniEstim = dateTimePicker2.Text;
                
-                if (cmbUsuario.Items.Count > 0 || (!cmbUsuario.Text.Equals("")))
+                if (cmbUsuario.SelectedValue != null)
+                {
                     fase.IdResp = int.Parse(cmbUsuario.SelectedValue.ToString());
+                    this.Close();
+                }
                 else
                     MessageBox.Show("Falta escoger responsable", "¡¡ERROR!!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-
-                this.Close();
             }
  
         }
@@ -277,6 +278,17 @@ namespace BrinoVio
                             tareas.Add(t);
                     }
                     dataTareas.DataSource = tareas;
+                    if (dataTareas.RowCount != 0)
+                    {
+                        dataTareas.Columns["Descripcion"].Visible = false;
+                        dataTareas.Columns["IdTarea"].Visible = false;
+                        dataTareas.Columns["Accion"].Visible = false;
+                        dataTareas.Columns["IdResp"].Visible = false;
+                        dataTareas.Columns["FechaIniEstim"].Visible = false;
+                        dataTareas.Columns["FechaFinEstim"].Visible = false;
+                        dataTareas.Columns["IdProyectoFase"].Visible = false;
+                        dataTareas.Columns["Coste_tarea"].Visible = false;
+                    }
 
                     MessageBox.Show("Tarea Eliminada", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }

@@ -72,7 +72,8 @@ namespace BrinoVio
 
         private void button2_Click(object sender, EventArgs e)
         {
-            if ((((this.txtProyecto.Text == "") || (this.textBox7.Text == "")) || ((this.comboBox1.Text == "") || (this.comboBox2.Text == ""))) || (this.comboBox3.Text == ""))
+            if ((((this.txtProyecto.Text == "") || (this.textBox7.Text == "")) || ((this.comboBox1.Text == "") || (this.comboBox2.Text == ""))) || (this.comboBox3.Text == "")
+                || (this.comboBox1.SelectedValue == null) || (this.comboBox2.SelectedValue == null))
             {
                 MessageBox.Show("Falta algún dato del Proyecto", "¡¡ERROR!!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
@@ -836,6 +837,15 @@ namespace BrinoVio
                         }
                     }
                     this.dataFases.DataSource = list;
+                    if (this.dataFases.RowCount != 0)
+                    {
+                        this.dataFases.Columns["IdProyecto"].Visible = false;
+                        this.dataFases.Columns["Accion"].Visible = false;
+                        this.dataFases.Columns["IdResp"].Visible = false;
+                        this.dataFases.Columns["FechaIniEstim"].Visible = false;
+                        this.dataFases.Columns["FechaFinEstim"].Visible = false;
+                        this.dataFases.Columns["IdFase"].Visible = false;
+                    }
                     MessageBox.Show("Fase Eliminada", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
@@ -889,8 +899,8 @@ namespace BrinoVio
                     if (vo2.IdGasto == int.Parse(this.dataGastos.CurrentRow.Cells["IdGasto"].Value.ToString()))
                     {
                         ModificarGasto gasto = new ModificarGasto(vo2);
-                        gasto.ShowDialog();
                         gasto.Text = "Modificar los datos del Gasto ";
+                        gasto.ShowDialog();
                         vo = gasto.gasto;
                         num2 = num;
                     }

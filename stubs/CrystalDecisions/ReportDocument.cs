@@ -2,11 +2,12 @@
  * Stand-in for the Crystal Reports engine, a renderer that can't be had here: a report only keeps
  * the table bound to it, which the stand-in viewer shows.
  */
+using System.ComponentModel;
 using System.Data;
 
 namespace CrystalDecisions.CrystalReports.Engine
 {
-    public class ReportDocument
+    public class ReportDocument : Component
     {
         internal DataTable DataSource { get; private set; }
 

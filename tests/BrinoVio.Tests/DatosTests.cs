@@ -339,6 +339,8 @@ namespace BrinoVio.Tests
             Assert.Empty(dao.getListaTareasProyectoFase(erp, diseno).Tables["ListaTareas"].Rows);
             Assert.Equal(new[] { "Ana García/3/3", "Luis Pérez/1/1", "Luis Pérez/1/2" }, dao.getListaImputacionesUsuariosPorTareas(bocetos).Tables["ListaImpuUsu"]
                 .Rows.Cast<DataRow>().Select(f => f["nombre"] + "/" + f["idTareaUsu"] + "/" + f["Horas"]));
+            BaseDatos.Imputacion(maqueta, ana, 0.5, new DateTime(2026, 12, 26));
+            Assert.Equal(8.5, dao.getHorasImpUsuario(ana, web));
         }
 
         [Fact]

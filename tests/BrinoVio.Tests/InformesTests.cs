@@ -153,13 +153,24 @@ namespace BrinoVio.Tests
         public void InformeHorasMuestraLasImputacionesDelEmpleadoEnElProyectoYElRango()
         {
             Datos datos = DatosHoras();
-            InformeHorasImputadasUsuarioProyFecha ventana = Pantallas.Abrir(new InformeHorasImputadasUsuarioProyFecha());
-            Pantallas.Control<ComboBox>(ventana, "comboBox2").SelectedValue = datos.Web;
-            // Del 15 de diciembre al 2 de febrero: el día y el mes del principio son mayores que los del final.
-            Pantallas.Control<DateTimePicker>(ventana, "dateTimePicker2").Value = new DateTime(2025, 12, 15);
-            Pantallas.Control<DateTimePicker>(ventana, "dateTimePicker1").Value = new DateTime(2026, 2, 2);
-
-            Form informe = Lanzar(ventana);
+            // En un equipo cuya fecha corta lleva el mes delante y sin ceros (2/2/2026).
+            CultureInfo cultura = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            InformeHorasImputadasUsuarioProyFecha ventana;
+            Form informe;
+            try
+            {
+                ventana = Pantallas.Abrir(new InformeHorasImputadasUsuarioProyFecha());
+                Pantallas.Control<ComboBox>(ventana, "comboBox2").SelectedValue = datos.Web;
+                // Del 15 de diciembre al 2 de febrero: el día y el mes del principio son mayores que los del final.
+                Pantallas.Control<DateTimePicker>(ventana, "dateTimePicker2").Value = new DateTime(2025, 12, 15);
+                Pantallas.Control<DateTimePicker>(ventana, "dateTimePicker1").Value = new DateTime(2026, 2, 2);
+                informe = Lanzar(ventana);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = cultura;
+            }
 
             Assert.Equal(new[] {
                 "Web|Diseño|Maqueta|3|2025-12-15|Ana García",

@@ -218,19 +218,38 @@ namespace BrinoVio.Tests
         }
 
         [Fact]
-        public void GuardarSinNombreOConPrecioMalEscritoAvisaYNoGuarda()
+        public void FaseConUnResponsableQueNoEstaEnLaListaAvisaYSigueAbierta()
+        {
+            Datos();
+            ModificarFase ventana = Pantallas.Abrir(new ModificarFase(new FaseVO { Nombre = "Diseño", Descripcion = "Maquetas", IdResp = luis + 1, Accion = "N" }));
+            Pantallas.Responder(() => Pantallas.Pulsar(ventana, "button1"), Pantallas.Mensaje("Falta escoger responsable"));
+            Assert.True(ventana.Visible);
+            ventana.Close();
+        }
+
+        [Fact]
+        public void GuardarSinNombreConPrecioMalEscritoOEstadoFueraDeLaListaAvisaYNoGuarda()
         {
             Datos();
             Gasto(web, "Viajes", 100);
+            // nombre, precio, estado escrito a mano (null: el de la lista), mensaje
             string[,] casos = {
-                { "", "2000", "Falta algún dato del Proyecto" },
-                { "Web 2", "20OO", "El texto correspondiente al campo PRECIO ESTIMADO tiene un formato incorrecto" } };
+                { "", "2000", null, "Falta algún dato del Proyecto" },
+                { "Web 2", "20OO", null, "El texto correspondiente al campo PRECIO ESTIMADO tiene un formato incorrecto" },
+                { "Web 2", "2000", "Terminado", "Falta algún dato del Proyecto" } };
             for (int i = 0; i < casos.GetLength(0); i++)
             {
                 ModificarProyecto ventana = Pantallas.Abrir(new ModificarProyecto(web));
                 Escribir(ventana, "txtProyecto", casos[i, 0]);
                 Escribir(ventana, "textBox7", casos[i, 1]);
-                Pantallas.Responder(() => Pantallas.Pulsar(ventana, "button2"), Pantallas.Mensaje(casos[i, 2]));
+                if (casos[i, 2] != null)
+                {
+                    // Lo escrito a mano deja el combo sin ningún estado elegido
+                    ComboBox estado = Pantallas.Control<ComboBox>(ventana, "comboBox1");
+                    estado.SelectedIndex = -1;
+                    estado.Text = casos[i, 2];
+                }
+                Pantallas.Responder(() => Pantallas.Pulsar(ventana, "button2"), Pantallas.Mensaje(casos[i, 3]));
                 // Guardar borra y vuelve a insertar los gastos: el gasto conserva su id si no se guardó
                 Assert.Equal("Web|1000|1", Filas("SELECT p.nombre, p.precio_estim, g.Id FROM Proyectos p JOIN Gastos g ON g.idProyecto = p.Id"));
                 // La ventana sigue abierta con lo escrito, para completarlo

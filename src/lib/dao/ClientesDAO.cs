@@ -340,7 +340,7 @@ namespace BrinoVio.lib.dao
 
 				return 0;
 			}
-			catch(Exception ex)
+			catch(OleDbException ex)
 			{
 				OleDbException ex1 = (OleDbException) ex;
 				return resultado = ex1.ErrorCode;
@@ -519,8 +519,7 @@ namespace BrinoVio.lib.dao
 			}
 			catch(Exception ex)
 			{
-				string msg=ex.Message;
-				return false;
+				throw new Exception("[ ClientesDAO - existeCif ] - Error al comprobar el CIF: " + ex.Message + " - " + ex.StackTrace, ex);
 			}
 			finally
 			{

@@ -500,9 +500,9 @@ namespace BrinoVio.lib.dao
         /// Totals a user's hours on a project using the same joins and filter as
         /// getListaImpUsuario, so it equals the sum of that list's Horas. SUM returns one row; with
         /// no matching entries its value is null, read as an empty string, and 0 is returned.
-        /// Entries of 3 and 5 hours give the text 8 and return 8.
+        /// Entries of 3 and 5.5 hours give the text 8.5 and return 8.5.
         /// </summary>
-        public int getHorasImpUsuario(Int32 idUsuario, int idProyecto)
+        public double getHorasImpUsuario(Int32 idUsuario, int idProyecto)
         {
             try
             {
@@ -528,10 +528,10 @@ namespace BrinoVio.lib.dao
 
                 string horas = ds.Tables["HorasImputadas"].Rows[0][0].ToString();
 
-                int totalHoras = 0;
+                double totalHoras = 0;
 
                 if (!horas.Equals(""))
-                    totalHoras = int.Parse(horas);
+                    totalHoras = double.Parse(horas);
 
                 return totalHoras;
             }

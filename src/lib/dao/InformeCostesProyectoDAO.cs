@@ -102,9 +102,10 @@ namespace BrinoVio.lib.dao
 
 				return true;
 			}
-			catch(Exception )
+			catch(Exception ex)
 			{
-				return false;
+				throw new Exception("[ InformeCostesProyectoDAO - InsertarDatosProyectoEstimados ] - Error al insertar los datos estimados del proyecto: " +
+					ex.Message + " - " + ex.StackTrace, ex);
 			}
 			finally
 			{
@@ -172,7 +173,7 @@ namespace BrinoVio.lib.dao
 			catch(Exception ex)
 			{
 				throw new Exception("[ ProyectosDAO - getProyectos ] - Error obtener la lista de proyectos: " +
-					ex.Message + " - " + ex.StackTrace,ex.InnerException);
+					ex.Message + " - " + ex.StackTrace,ex);
 			}
 			finally
 			{

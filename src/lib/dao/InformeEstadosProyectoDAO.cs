@@ -195,8 +195,7 @@ namespace BrinoVio.lib.dao {
             }
             catch (Exception e)
             {
-                string cadena = e.Message;
-                return false;
+                throw new Exception("[ InformeEstadosProyectoDAO - InsertarInformeProyEstadoLanzar ] - Error al insertar los datos de los proyectos: " + e.Message + " - " + e.StackTrace, e);
             }
             finally
             {
@@ -227,7 +226,7 @@ namespace BrinoVio.lib.dao {
             }
             catch (Exception e)
             {
-                throw new Exception("[ ProyectosDAO - getProyectos ] - Error obtener la lista de proyectos: " + e.Message + " - " + e.StackTrace, e.InnerException);
+                throw new Exception("[ ProyectosDAO - getProyectos ] - Error obtener la lista de proyectos: " + e.Message + " - " + e.StackTrace, e);
             }
             finally
             {

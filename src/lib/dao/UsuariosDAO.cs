@@ -337,7 +337,7 @@ namespace BrinoVio.lib.dao
                 return 0;
 
             }
-            catch (Exception ex)
+            catch (OleDbException ex)
             {
                 OleDbException pEx = (OleDbException)ex;
                 int resultado = 0;
@@ -511,6 +511,8 @@ namespace BrinoVio.lib.dao
                 if (ds.Tables["Usuarios"].Rows.Count != 0)
                 {
                     valor = ds.Tables["Usuarios"].Rows[0]["sueldo"].ToString();
+                    if (valor.Equals(""))
+                        valor = "0";
                 }
                 else
                 {
