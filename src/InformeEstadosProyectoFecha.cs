@@ -98,7 +98,7 @@ namespace BrinoVio
             pInformeManager.DeleteTablaInformeProyEstadoLanzar();
             pInformeManager.InsertarPrevia(idEstado);
             pInformeManager.InsertarA(idEstado);
-            pInformeManager.InsertarDatosProyectoEstimados(sFechaDesde, sFechaHasta);
+            pInformeManager.InsertarInformeProyEstadoLanzar(sFechaDesde, sFechaHasta);
 
             CrystalReport4 rpt = new CrystalReport4();
             gesproDataSet myDataSet = new gesproDataSet();

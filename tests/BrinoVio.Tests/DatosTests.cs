@@ -333,7 +333,7 @@ namespace BrinoVio.Tests
                 .Select(f => f["Fase"] + "/" + f["Tarea"] + "/" + f["Horas"] + "/" + ((DateTime)f["Fecha_Imputacion"]).ToString("dd/MM/yyyy") + "/" + f["id"] + "/" + f["idTareaUsu"]));
             Assert.Equal(8, dao.getHorasImpUsuario(ana, web));
             Assert.Equal(0, dao.getHorasImpUsuario(luis, erp));
-            Assert.Equal(new object[] { 5, diseno, maqueta, 5.0, new DateTime(2026, 12, 25) }, dao.getUmputacion(5).Tables["Imputacion"].Rows.Cast<DataRow>().Single().ItemArray);
+            Assert.Equal(new object[] { 5, diseno, maqueta, 5.0, new DateTime(2026, 12, 25) }, dao.getImputacion(5).Tables["Imputacion"].Rows.Cast<DataRow>().Single().ItemArray);
             Assert.Equal(new object[] { 20.0, 5.0, ana }, dao.getHorasSueldoImputacion(4).Tables["HorasSueldo"].Rows.Cast<DataRow>().Single().ItemArray);
             Assert.Equal(new[] { "Bocetos", "Maqueta" }, dao.getListaTareasProyectoFase(web, diseno).Tables["ListaTareas"].Rows.Cast<DataRow>().Select(f => (string)f["nombre"]).OrderBy(n => n));
             Assert.Empty(dao.getListaTareasProyectoFase(erp, diseno).Tables["ListaTareas"].Rows);

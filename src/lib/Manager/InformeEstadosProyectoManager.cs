@@ -45,10 +45,10 @@ namespace BrinoVio.lib.Manager
         }
 
         /// <summary>
-        /// Despite its name, this fills the report table through InsertarInformeProyEstadoLanzar,
-        /// passing both date strings as given without parsing or validating them.
+        /// Fills the report table, passing both date strings as given without parsing or
+        /// validating them.
         /// </summary>
-        public bool InsertarDatosProyectoEstimados(String sFechaDesde, String sFechaHasta)
+        public bool InsertarInformeProyEstadoLanzar(String sFechaDesde, String sFechaHasta)
         {
             return InfEstadoProyDAO.InsertarInformeProyEstadoLanzar(sFechaDesde, sFechaHasta);
         }

@@ -48,9 +48,7 @@ namespace BrinoVio.lib.Manager
 
 		public int deleteUsuario(string nif)
 		{
-			int resultado=usuariosDAO.deleteUsuario(nif);
-					
-			return resultado;
+			return usuariosDAO.deleteUsuario(nif);
 		}
 
 		public bool updateUsuario(string nif, UsuarioVO usuarioVO)

@@ -322,7 +322,6 @@ namespace BrinoVio.lib.dao
 		/// <param name="CIF">CIF del cliente a eliminar</param>
 		public int deleteCliente(string cif)
 		{
-			int resultado=0;
 			string sql=null;
 			try
 			{
@@ -342,8 +341,7 @@ namespace BrinoVio.lib.dao
 			}
 			catch(OleDbException ex)
 			{
-				OleDbException ex1 = (OleDbException) ex;
-				return resultado = ex1.ErrorCode;
+				return ex.ErrorCode;
 			}
 			finally
 			{
@@ -372,7 +370,6 @@ namespace BrinoVio.lib.dao
 				{
 					conexion.abrirData();
 					OleDbConnection oleDbConnection = conexion.obtenerConexionData();
-					DataSet poolDS = new DataSet();
 
 					OleDbCommand oleDbcmd= oleDbConnection.CreateCommand();
 					oleDbcmd.CommandType = CommandType.Text; 

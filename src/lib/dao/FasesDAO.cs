@@ -34,13 +34,13 @@ namespace BrinoVio.lib.dao
             String sql = null;
             try
             {
-                OleDbCommand myComand = null;
+                OleDbCommand myCommand = null;
                 // abrirData has to run before obtenerConexionData is handed to the command, as in
                 // every method here.
                 conexion.abrirData();
                 sql = "DELETE FROM Fases";
-                myComand = new OleDbCommand(sql, conexion.obtenerConexionData());
-                myComand.ExecuteNonQuery();
+                myCommand = new OleDbCommand(sql, conexion.obtenerConexionData());
+                myCommand.ExecuteNonQuery();
                 return true;
             }
             catch (Exception ex)
@@ -63,11 +63,11 @@ namespace BrinoVio.lib.dao
             String sql = null;
             try
             {
-                OleDbCommand myComand = null;
+                OleDbCommand myCommand = null;
                 conexion.abrirData();
                 sql = "DELETE FROM Fases where idProyecto = " + idProyecto;
-                myComand = new OleDbCommand(sql, conexion.obtenerConexionData());
-                myComand.ExecuteNonQuery();
+                myCommand = new OleDbCommand(sql, conexion.obtenerConexionData());
+                myCommand.ExecuteNonQuery();
                 return true;
             }
             catch (Exception ex)
@@ -224,7 +224,7 @@ namespace BrinoVio.lib.dao
                     // valor is parsed with int.Parse before it is written into the SQL, so "42"
                     // gives campo=42, while "4a" or null throws and comes back as the wrapped
                     // exception.
-                    consulta = "SELECT Fases.Id, Fases.nombre, Fases.descripcion, Fases.idProyecto, Fases.idResponsable, Fases.fecha_ini_estim, Fases.fecha_fin_estim FROM Fases WHERE " + campo + "=" + int.Parse(valor); ;
+                    consulta = "SELECT Fases.Id, Fases.nombre, Fases.descripcion, Fases.idProyecto, Fases.idResponsable, Fases.fecha_ini_estim, Fases.fecha_fin_estim FROM Fases WHERE " + campo + "=" + int.Parse(valor);
                 }
                 else
                 {
@@ -321,17 +321,17 @@ namespace BrinoVio.lib.dao
             String sql = null;
             try
             {
-                OleDbCommand myComand = null;
+                OleDbCommand myCommand = null;
                 conexion.abrirData();
                 sql = "DELETE FROM Fases WHERE Id=@id";
-                myComand = new OleDbCommand(sql, conexion.obtenerConexionData());
+                myCommand = new OleDbCommand(sql, conexion.obtenerConexionData());
                 OleDbParameter dbParam = new OleDbParameter("@id", OleDbType.Integer);
                 // The string id goes into an Integer parameter and is converted when the command
                 // runs, so a non-numeric id makes ExecuteNonQuery throw and comes back as the
                 // wrapped exception.
                 dbParam.Value = id;
-                myComand.Parameters.Add(dbParam);
-                myComand.ExecuteNonQuery();
+                myCommand.Parameters.Add(dbParam);
+                myCommand.ExecuteNonQuery();
                 return true;
             }
             catch (Exception ex)
@@ -357,7 +357,6 @@ namespace BrinoVio.lib.dao
             {
                 conexion.abrirData();
                 OleDbConnection conn = conexion.obtenerConexionData();
-                DataSet myDataSet = new DataSet();
                 OleDbCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
                 cmd.CommandText = "UPDATE Fases SET nombre=@nombre, descripcion=@descripcion, idProyecto=@idProyecto, idResponsable=@idResponsable, fecha_ini_estim=@fecha_ini_estim, fecha_fin_estim=@fecha_fin_estim WHERE Id =@id";
@@ -421,8 +420,7 @@ namespace BrinoVio.lib.dao
                 // value is null, which int.Parse cannot read, so the method throws the wrapped
                 // exception instead of returning a number.
                 DataRow fila = myDataSet.Tables["Fases"].Rows[0];
-                int max = int.Parse(fila[0].ToString());
-                return max;
+                return int.Parse(fila[0].ToString());
             }
             catch (Exception ex)
             {

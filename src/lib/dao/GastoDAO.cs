@@ -44,7 +44,7 @@ namespace BrinoVio.lib.dao {
             {
                 OleDbCommand comando = null;
                 conexion.abrirData();
-                sql = "DELETE FROM Gastos where idProyecto = "+idProyecto+"";
+                sql = "DELETE FROM Gastos where idProyecto = "+idProyecto;
                 comando = new OleDbCommand(sql, conexion.obtenerConexionData());
                 comando.ExecuteNonQuery();
                 return true;
@@ -193,7 +193,6 @@ namespace BrinoVio.lib.dao {
             try {
                 conexion.abrirData();
                 OleDbConnection conexionData = conexion.obtenerConexionData();
-                DataSet ds = new DataSet();
                 OleDbCommand comando = conexionData.CreateCommand();
                 comando.CommandType = CommandType.Text;
                 comando.CommandText = "UPDATE Gastos SET concepto=@concepto,valor=@valor, descripcion=@descripcion, idProyecto=@idProyecto WHERE Id =@id";

@@ -117,7 +117,7 @@ namespace BrinoVio.lib.dao
         /// Lists a user's hours entries on one project by joining phases to tasks, tasks to user
         /// pairs and pairs to hours, keeping rows whose phase has that idProyecto. Table
         /// ListaImputacion gives phase and task names, hours, date, the Imputacion id as id and the
-        /// pair id as idTareaUsu. The first is the key getUmputacion and updateImputacionUsu take,
+        /// pair id as idTareaUsu. The first is the key getImputacion and updateImputacionUsu take,
         /// the second the key deleteImpTareaUsuario takes.
         /// </summary>
         public DataSet getListaImpUsuario(Int32 idUsuario, int idProyecto)
@@ -170,7 +170,7 @@ namespace BrinoVio.lib.dao
         /// phase id and task id it belongs to beside its hours and date. An unknown id gives an
         /// empty table, not an error.
         /// </summary>
-        public DataSet getUmputacion(Int32 idImpu)
+        public DataSet getImputacion(Int32 idImpu)
         {
             try
             {
@@ -322,9 +322,7 @@ namespace BrinoVio.lib.dao
 
                 DataRow maximo = ds.Tables["Tarea_Usuario"].Rows[0];
 
-                Int32 idTarUsu = Int32.Parse(maximo[0].ToString());
-
-                return (idTarUsu);
+                return Int32.Parse(maximo[0].ToString());
             }
             catch (Exception e)
             {
@@ -356,7 +354,6 @@ namespace BrinoVio.lib.dao
 
                 conexion.abrirData();
                 OleDbConnection conexionOleDb = conexion.obtenerConexionData();
-                DataSet ds = new DataSet();
 
                 sqlCmd = conexionOleDb.CreateCommand();
                 sqlCmd.CommandType = CommandType.Text;

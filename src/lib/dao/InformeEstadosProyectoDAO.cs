@@ -28,8 +28,7 @@ namespace BrinoVio.lib.dao {
                 comando.ExecuteNonQuery();
                 return true;
             }
-            catch (Exception e) {
-                string cadena = e.Message;
+            catch (Exception) {
                 return false;
             }
             finally {
@@ -52,9 +51,8 @@ namespace BrinoVio.lib.dao {
                 comando.ExecuteNonQuery();
                 return true;
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                string cadena = e.Message;
                 return false;
             }
             finally
@@ -80,9 +78,8 @@ namespace BrinoVio.lib.dao {
                 comando.ExecuteNonQuery();
                 return true;
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                string cadena = e.Message;
                 return false;
             }
             finally
@@ -111,8 +108,7 @@ namespace BrinoVio.lib.dao {
                 comando.ExecuteNonQuery();
                 return true;
             }
-            catch (Exception e) {
-                string cadena = e.Message;
+            catch (Exception) {
                 return false;
             }
             finally {
@@ -146,8 +142,7 @@ namespace BrinoVio.lib.dao {
                 comando.ExecuteNonQuery();
                 return true;
             }
-            catch (Exception e) {
-                string cadena = e.Message;
+            catch (Exception) {
                 return false;
             }
             finally {

@@ -52,7 +52,7 @@ namespace BrinoVio.lib.dao
         {
             try
             {
-                OleDbDataAdapter command = null;
+                OleDbDataAdapter da = null;
 
 
                 DataSet ds = new DataSet();
@@ -62,8 +62,8 @@ namespace BrinoVio.lib.dao
                 strQuery = "SELECT * FROM Usuarios";
                 cmd = new OleDbCommand(strQuery, conexion.obtenerConexionData());
 
-                command = new OleDbDataAdapter(cmd);
-                command.Fill(ds, "Usuarios");
+                da = new OleDbDataAdapter(cmd);
+                da.Fill(ds, "Usuarios");
 
 
                 return ds;
@@ -90,7 +90,7 @@ namespace BrinoVio.lib.dao
             try
             {
                 UsuarioVO u = new UsuarioVO();
-                OleDbDataReader command = null;
+                OleDbDataReader dr = null;
 
 
                 OleDbCommand cmd = null;
@@ -104,13 +104,12 @@ namespace BrinoVio.lib.dao
                 prm.Value = idUsuario;
                 cmd.Parameters.Add(prm);
 
-                command = cmd.ExecuteReader();
+                dr = cmd.ExecuteReader();
 
-                if (command.Read())
+                if (dr.Read())
                 {
-                    u = new UsuarioVO();
-                    u.Nombre = command["nombre"].ToString();
-                    u.Apellidos = command["apellidos"].ToString();
+                    u.Nombre = dr["nombre"].ToString();
+                    u.Apellidos = dr["apellidos"].ToString();
                 }
 
 
@@ -120,7 +119,6 @@ namespace BrinoVio.lib.dao
             catch (Exception ex)
             {
 
-                string valor = ex.Message;
                 throw new Exception("[ UsuariosDAO - getUsuarios ] - Error obtener la lista de usuarios: " + ex.Message + " - " + ex.StackTrace, ex.InnerException);
             }
             finally
@@ -139,7 +137,7 @@ namespace BrinoVio.lib.dao
         {
             try
             {
-                OleDbDataAdapter command = null;
+                OleDbDataAdapter da = null;
 
 
                 DataSet ds = new DataSet();
@@ -149,8 +147,8 @@ namespace BrinoVio.lib.dao
                 strQuery = "SELECT Id, nombre + ' ' + apellidos as nombre FROM Usuarios order by nombre";
                 cmd = new OleDbCommand(strQuery, conexion.obtenerConexionData());
 
-                command = new OleDbDataAdapter(cmd);
-                command.Fill(ds, "Usuarios");
+                da = new OleDbDataAdapter(cmd);
+                da.Fill(ds, "Usuarios");
 
 
                 return ds;
@@ -176,7 +174,7 @@ namespace BrinoVio.lib.dao
         {
             try
             {
-                OleDbDataAdapter command = null;
+                OleDbDataAdapter da = null;
 
 
                 DataSet ds = new DataSet();
@@ -204,8 +202,8 @@ namespace BrinoVio.lib.dao
                     cmd.Parameters.Add(prm);
                 }
 
-                command = new OleDbDataAdapter(cmd);
-                command.Fill(ds, "Usuarios");
+                da = new OleDbDataAdapter(cmd);
+                da.Fill(ds, "Usuarios");
 
 
                 return ds;
@@ -320,8 +318,6 @@ namespace BrinoVio.lib.dao
             try
             {
 
-                System.InvalidOperationException duplicateKeyException = new System.InvalidOperationException();
-
                 OleDbCommand cmd = null;
 
                 conexion.abrirData();
@@ -339,9 +335,7 @@ namespace BrinoVio.lib.dao
             }
             catch (OleDbException ex)
             {
-                OleDbException pEx = (OleDbException)ex;
-                int resultado = 0;
-                return resultado = pEx.ErrorCode;
+                return ex.ErrorCode;
             }
             finally
             {
@@ -373,7 +367,6 @@ namespace BrinoVio.lib.dao
                 conexion.abrirData();
 
                 OleDbConnection connection = conexion.obtenerConexionData();
-                DataSet ds = new DataSet();
                 OleDbCommand command = connection.CreateCommand();
                 command.CommandType = CommandType.Text;
                 command.CommandText = "UPDATE Usuarios SET nif=@nif,nombre=@nombre, apellidos=@apellidos, telefono=@telefono, mail=@mail, direccion=@direccion, localidad=@localidad, cp=@cp, provincia=@provincia, pais=@pais, sueldo=@sueldo, formacion=@formacion, informacion=@informacion, cargo=@cargo WHERE nif =@nifAnterior";
@@ -456,7 +449,7 @@ namespace BrinoVio.lib.dao
         {
             try
             {
-                OleDbDataAdapter command = null;
+                OleDbDataAdapter da = null;
 
 
                 DataSet ds = new DataSet();
@@ -469,8 +462,8 @@ namespace BrinoVio.lib.dao
                     "WHERE Tarea_Usuario.idUsuario= " + id;
                 cmd = new OleDbCommand(strQuery, conexion.obtenerConexionData());
 
-                command = new OleDbDataAdapter(cmd);
-                command.Fill(ds, "ProyectosUsuarios");
+                da = new OleDbDataAdapter(cmd);
+                da.Fill(ds, "ProyectosUsuarios");
 
 
                 return ds;
@@ -496,7 +489,7 @@ namespace BrinoVio.lib.dao
         {
             try
             {
-                OleDbDataAdapter command = null;
+                OleDbDataAdapter da = null;
 
                 DataSet ds = new DataSet();
                 OleDbCommand cmd = null;
@@ -505,8 +498,8 @@ namespace BrinoVio.lib.dao
                 strQuery = "SELECT sueldo FROM Usuarios where id= " + idUsuario;
                 cmd = new OleDbCommand(strQuery, conexion.obtenerConexionData());
 
-                command = new OleDbDataAdapter(cmd);
-                command.Fill(ds, "Usuarios");
+                da = new OleDbDataAdapter(cmd);
+                da.Fill(ds, "Usuarios");
                 string valor = "0";
                 if (ds.Tables["Usuarios"].Rows.Count != 0)
                 {
@@ -555,7 +548,7 @@ namespace BrinoVio.lib.dao
         {
             try
             {
-                OleDbDataAdapter command = null;
+                OleDbDataAdapter da = null;
 
 
                 DataSet ds = new DataSet();
@@ -569,17 +562,16 @@ namespace BrinoVio.lib.dao
                 prm.Value = (object)nif ?? DBNull.Value;
                 cmd.Parameters.Add(prm);
 
-                command = new OleDbDataAdapter(cmd);
-                command.Fill(ds, "Usuarios");
+                da = new OleDbDataAdapter(cmd);
+                da.Fill(ds, "Usuarios");
                 if(ds.Tables["Usuarios"].Rows.Count > 0)
                 {
                     return true;
                 }
 
                 return false;
-            } catch (Exception ex)
+            } catch (Exception)
             {
-                string ano = ex.Message;
                 return false;
             }
             finally
