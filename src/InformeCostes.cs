@@ -96,11 +96,10 @@ namespace BrinoVio
             pInformeManager.InsertarDatosUsuarioImputados();
 
             CrystalReport1 rpt = new CrystalReport1();
-            QuarevelDataSet myDataSet = new QuarevelDataSet();
 
             // The cast throws InvalidCastException if the manager returns a plain DataSet rather
             // than a QuarevelDataSet.
-            myDataSet = (QuarevelDataSet)pInformeManager.getDatosCostesProyecto();
+            QuarevelDataSet myDataSet = (QuarevelDataSet)pInformeManager.getDatosCostesProyecto();
             rpt.SetDataSource(myDataSet.Tables["rptCoste_Proyecto"]);
 
 

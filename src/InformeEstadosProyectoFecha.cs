@@ -101,11 +101,10 @@ namespace BrinoVio
             pInformeManager.InsertarInformeProyEstadoLanzar(sFechaDesde, sFechaHasta);
 
             CrystalReport4 rpt = new CrystalReport4();
-            gesproDataSet myDataSet = new gesproDataSet();
 
             // The cast throws InvalidCastException if the manager returns a plain DataSet rather
             // than a gesproDataSet.
-            myDataSet = (gesproDataSet)pInformeManager.getInformeProyEstadoLanzar();
+            gesproDataSet myDataSet = (gesproDataSet)pInformeManager.getInformeProyEstadoLanzar();
             rpt.SetDataSource(myDataSet.Tables["rptEstados_Proyecto"]);
 
 

@@ -3,7 +3,7 @@
  * entry, and optionally a date range, then open an InformeHorasUsuarioProyectoFecha window with
  * those values. Load fills the person list and the first person's projects before clearing
  * bPrimeraVez, and from then on changing the person rebuilds the project list. Dates are read from
- * the pickers' text, checked for order and passed as month/day/year strings, or passed as two
+ * the pickers' values, checked for order and passed as month/day/year strings, or passed as two
  * empty strings when the no-dates box is ticked.
  */
 using System;
@@ -153,14 +153,14 @@ namespace BrinoVio
 
                 // Year, month and day joined in that order give an eight-digit number whose order
                 // is calendar order, so comparing the two numbers compares the dates.
-                long fechaInicial = Int64.Parse(anyo.ToString() + mes.ToString() + dia.ToString());
+                long fechaInicial = Int64.Parse(anyo + mes + dia);
 
                 dia = dateTo.Substring(0, 2); 
                 mes = dateTo.Substring(3, 2); 
                 anyo = dateTo.Substring(6, 4);
 
                 dateTo = mes + "/" + dia + "/" + anyo;
-                long fechaFinal = Int64.Parse(anyo.ToString() + mes.ToString() + dia.ToString());
+                long fechaFinal = Int64.Parse(anyo + mes + dia);
 
                 // A start later than the end shows a message and returns without opening the
                 // report; equal dates are allowed.
@@ -174,12 +174,12 @@ namespace BrinoVio
 
             // Passes the person id, the project id (9999 for all projects) and the two date
             // strings, which are both empty when dates are not filtered.
-            InformeHorasUsuarioProyectoFecha conf = new InformeHorasUsuarioProyectoFecha(
+            InformeHorasUsuarioProyectoFecha informe = new InformeHorasUsuarioProyectoFecha(
                                                     Int32.Parse(comboBox1.SelectedValue.ToString()),
                                                     Int32.Parse(comboBox2.SelectedValue.ToString()),
                                                     dateFrom, dateTo);
             // Shown without blocking, so this form stays open to launch more reports.
-            conf.Show();
+            informe.Show();
         }
 
         private void label5_Click(object sender, EventArgs e)
@@ -204,7 +204,7 @@ namespace BrinoVio
 
         /// <summary>
         /// The pickers are only disabled; cmdMostrar_Click decides from Checked alone whether their
-        /// text is used.
+        /// values are used.
         /// </summary>
         private void chkNoFechas_CheckedChanged(object sender, EventArgs e)
         {

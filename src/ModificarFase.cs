@@ -60,16 +60,16 @@ namespace BrinoVio
             //Creamos un usuario
             UsuarioVO u = null;
             //LLamamos a la ventana de nueva tarea
-            NuevaTarea hs = new NuevaTarea();
-            hs.Text = "Crear Nueva Tarea de la Fase ";
-            hs.ShowDialog();
+            NuevaTarea nuevaTarea = new NuevaTarea();
+            nuevaTarea.Text = "Crear Nueva Tarea de la Fase ";
+            nuevaTarea.ShowDialog();
 
 
             //Obtenemos la tarea y la insertamos en la tabla
             TareaVO tarea;
-            if (hs.aceptar)
+            if (nuevaTarea.aceptar)
             {
-                tarea = hs.tarea;
+                tarea = nuevaTarea.tarea;
                 tarea.IdTarea = orden;
                 tarea.Accion = "A";
                 orden = orden - 1;
@@ -77,15 +77,15 @@ namespace BrinoVio
             }
 
             //Obtenemos la información del usuario asociado a la tarea
-            ArrayList tareas2 = new ArrayList();
+            ArrayList tareas = new ArrayList();
             foreach (TareaVO t in fase.Tareas)
             {
                 u = new UsuariosManager().getUsuario(t.IdResp);
                 t.UsuarioResponsable = u.Nombre + " " + u.Apellidos;
                 if (!(t.Accion.Equals("E")))
-                    tareas2.Add(t);
+                    tareas.Add(t);
             }
-            dataTareas.DataSource = tareas2;
+            dataTareas.DataSource = tareas;
 
             if (dataTareas.RowCount != 0)
             {
@@ -109,25 +109,25 @@ namespace BrinoVio
             if (dataTareas.Rows.Count != 0)
             {
                 //Obtenemos la fila seleccionada
-                int p = 0;
-                int z = 0;
-                TareaVO tarea2 = new TareaVO();
+                int indice = 0;
+                int indiceModificada = 0;
+                TareaVO modificada = new TareaVO();
                 foreach (TareaVO tarea in fase.Tareas)
                 {
                     if (tarea.IdTarea == int.Parse(dataTareas.CurrentRow.Cells["IdTarea"].Value.ToString()))
                     {
-                        ModificarTarea gi = new ModificarTarea(tarea);
-                        gi.Text = "Modificar los datos de la Tarea ";
-                        gi.ShowDialog();
+                        ModificarTarea modificarTarea = new ModificarTarea(tarea);
+                        modificarTarea.Text = "Modificar los datos de la Tarea ";
+                        modificarTarea.ShowDialog();
 
-                        tarea2 = gi.tarea;
+                        modificada = modificarTarea.tarea;
                     
-                        z = p;
+                        indiceModificada = indice;
                
                     }
-                    p++;
+                    indice++;
                 }
-                fase.Tareas[z] = tarea2;
+                fase.Tareas[indiceModificada] = modificada;
                 if (!fase.Accion.Equals("A"))
                     fase.Accion = "M";
 
@@ -234,20 +234,20 @@ namespace BrinoVio
         {
             if (dataTareas.Rows.Count != 0)
             {
-                int f = dataTareas.CurrentRow.Index;
-                String idTarea = dataTareas["IdTarea", f].Value.ToString();
+                int index = dataTareas.CurrentRow.Index;
+                String idTarea = dataTareas["IdTarea", index].Value.ToString();
                 DialogResult dr = MessageBox.Show("¿Realmente desea eliminar la TAREA seleccionada?", "Confirmación",
                              MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dr == DialogResult.Yes)
                 {
                     //Verificamos que los usuarios del sistema no tienen dedicación a la tarea en cuestión
-                    TareasManager gi = new TareasManager();
-                    DataSet ds = gi.iTareaTieneImputaciones(int.Parse(idTarea));
+                    TareasManager tareasManager = new TareasManager();
+                    DataSet ds = tareasManager.iTareaTieneImputaciones(int.Parse(idTarea));
                     if (ds.Tables["Tareas"].Rows.Count > 0)
                     {
-                        DialogResult ds2 = MessageBox.Show("La tarea tiene imputaciones de usuarios. Si continua se perderán. ¿Realmente desea eliminar la FASE seleccionada?", "Confirmación",
+                        DialogResult confirmacion = MessageBox.Show("La tarea tiene imputaciones de usuarios. Si continua se perderán. ¿Realmente desea eliminar la FASE seleccionada?", "Confirmación",
                             MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                        if (ds2 == DialogResult.No)
+                        if (confirmacion == DialogResult.No)
                         {
                             return;
                         }

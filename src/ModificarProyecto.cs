@@ -86,12 +86,9 @@ namespace BrinoVio
                 else
                 {
                     this.proyecto.Nombre = this.txtProyecto.Text;
-                    int num = int.Parse(this.comboBox3.SelectedValue.ToString());
-                    int num2 = int.Parse(this.comboBox2.SelectedValue.ToString());
-                    int num3 = int.Parse(this.comboBox1.SelectedValue.ToString());
-                    this.proyecto.Cliente = num;
-                    this.proyecto.Estado = num3;
-                    this.proyecto.Usuario = num2;
+                    this.proyecto.Cliente = int.Parse(this.comboBox3.SelectedValue.ToString());
+                    this.proyecto.Estado = int.Parse(this.comboBox1.SelectedValue.ToString());
+                    this.proyecto.Usuario = int.Parse(this.comboBox2.SelectedValue.ToString());
                     this.proyecto.Descripcion = this.richTextBox1.Text;
                     this.proyecto.FechaIniEstim = this.dateTimePicker2.Text;
                     this.proyecto.FechaFinEstim = this.dateTimePicker1.Text;
@@ -99,13 +96,12 @@ namespace BrinoVio
                     this.proyecto.PrecioEstim = double.Parse(this.textBox7.Text);
                     this.proyecto.FechaIniReal = this.dateTimePicker3.Text;
                     this.proyecto.FechaFinReal = this.dateTimePicker4.Text;
-                    FasesManager manager = new FasesManager();
-                    GastosManager manager2 = new GastosManager();
-                    ProyectosManager manager3 = new ProyectosManager();
+                    GastosManager gastosManager = new GastosManager();
+                    ProyectosManager proyectosManager = new ProyectosManager();
                     try
                     {
-                        manager2.deleteGastosProyecto(this.idProy);
-                        manager3.updateProyecto(this.idProy, this.proyecto);
+                        gastosManager.deleteGastosProyecto(this.idProy);
+                        proyectosManager.updateProyecto(this.idProy, this.proyecto);
                     }
                     catch (Exception exception)
                     {
@@ -384,27 +380,14 @@ namespace BrinoVio
             this.dataGastos.TabIndex = 11;
             this.dataGastos.CellDoubleClick += new DataGridViewCellEventHandler(this.dataGastos_CellDoubleClick);
             this.numericUpDown1.DecimalPlaces = 2;
-            NumericUpDown down = this.numericUpDown1;
-            int[] bits = new int[4];
-            bits[0] = 0x19;
-            bits[3] = 0x20000;
-            down.Increment = new decimal(bits);
+            this.numericUpDown1.Increment = new decimal(new int[] { 0x19, 0, 0, 0x20000 });
             this.numericUpDown1.Location = new Point(0x1e2, 0x8c);
-            NumericUpDown down2 = this.numericUpDown1;
-            bits = new int[4];
-            bits[0] = 0x1388;
-            down2.Maximum = new decimal(bits);
-            NumericUpDown down3 = this.numericUpDown1;
-            bits = new int[4];
-            bits[0] = 1;
-            down3.Minimum = new decimal(bits);
+            this.numericUpDown1.Maximum = new decimal(new int[] { 0x1388, 0, 0, 0 });
+            this.numericUpDown1.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.numericUpDown1.Name = "numericUpDown1";
             this.numericUpDown1.Size = new Size(0x31, 20);
             this.numericUpDown1.TabIndex = 8;
-            NumericUpDown down4 = this.numericUpDown1;
-            bits = new int[4];
-            bits[0] = 1;
-            down4.Value = new decimal(bits);
+            this.numericUpDown1.Value = new decimal(new int[] { 1, 0, 0, 0 });
             this.label7.Location = new Point(0x19c, 0x88);
             this.label7.Name = "label7";
             this.label7.Size = new Size(0x3d, 30);
@@ -582,48 +565,46 @@ namespace BrinoVio
         private void ModificarProyecto_Load(object sender, EventArgs e)
         {
             UsuarioVO uvo = null;
-            ProyectosManager manager = new ProyectosManager();
-            DataSet set = manager.findProyectos("id", true, this.idProy.ToString());
-            DataRow[] rowArray = set.Tables["Proyectos"].Select("id = " + this.idProy);
+            ProyectosManager proyectosManager = new ProyectosManager();
+            DataSet dsProyectos = proyectosManager.findProyectos("id", true, this.idProy.ToString());
+            DataRow[] rowArray = dsProyectos.Tables["Proyectos"].Select("id = " + this.idProy);
             this.txtProyecto.Text = rowArray[0]["nombre"].ToString();
-            double num = double.Parse(rowArray[0]["precio_estim"].ToString());
-            this.textBox7.Text = num.ToString("#,##0.00");
+            double precioEstim = double.Parse(rowArray[0]["precio_estim"].ToString());
+            this.textBox7.Text = precioEstim.ToString("#,##0.00");
             this.richTextBox1.Text = rowArray[0]["descripcion"].ToString();
             this.dateTimePicker2.Text = rowArray[0]["fecha_ini_estim"].ToString();
             this.dateTimePicker1.Text = rowArray[0]["fecha_fin_estim"].ToString();
             this.dateTimePicker3.Text = rowArray[0]["fecha_ini_real"].ToString();
             this.dateTimePicker4.Text = rowArray[0]["fecha_fin_real"].ToString();
-            int num2 = int.Parse(rowArray[0]["cliente"].ToString());
-            int num3 = int.Parse(rowArray[0]["usuario"].ToString());
-            int num4 = int.Parse(rowArray[0]["estado"].ToString());
+            int idCliente = int.Parse(rowArray[0]["cliente"].ToString());
+            int idUsuario = int.Parse(rowArray[0]["usuario"].ToString());
+            int idEstado = int.Parse(rowArray[0]["estado"].ToString());
             this.numericUpDown1.Value = decimal.Parse(rowArray[0]["horas_estim"].ToString());
             this.proyecto.HorasReales = double.Parse(rowArray[0]["horas_reales"].ToString());
             this.proyecto.PrecioReal = double.Parse(rowArray[0]["precio_real"].ToString());
-            EstadosManager manager2 = new EstadosManager();
-            this.dsEstados = manager2.getEstadosCombo();
+            EstadosManager estadosManager = new EstadosManager();
+            this.dsEstados = estadosManager.getEstadosCombo();
             this.comboBox1.DataSource = this.dsEstados.Tables["Estado"];
             this.comboBox1.ValueMember = "Id";
             this.comboBox1.DisplayMember = "estado";
-            this.comboBox1.SelectedValue = num4;
-            UsuariosManager manager3 = new UsuariosManager();
-            this.dsUsuarios = manager3.getUsuariosCombo();
+            this.comboBox1.SelectedValue = idEstado;
+            UsuariosManager usuariosManager = new UsuariosManager();
+            this.dsUsuarios = usuariosManager.getUsuariosCombo();
             this.comboBox2.DataSource = this.dsUsuarios.Tables["Usuarios"];
             this.comboBox2.ValueMember = "Id";
             this.comboBox2.DisplayMember = "nombre";
-            this.comboBox2.SelectedValue = num3;
-            int selectedIndex = this.comboBox2.SelectedIndex;
-            ClientesManager manager4 = new ClientesManager();
-            this.dsClientes = manager4.getClientesCombo();
+            this.comboBox2.SelectedValue = idUsuario;
+            ClientesManager clientesManager = new ClientesManager();
+            this.dsClientes = clientesManager.getClientesCombo();
             this.comboBox3.DataSource = this.dsClientes.Tables["Clientes"];
             this.comboBox3.ValueMember = "Id";
             this.comboBox3.DisplayMember = "nombre";
-            this.comboBox3.SelectedValue = num2;
-            int num6 = this.comboBox3.SelectedIndex;
-            DataSet set2 = null;
+            this.comboBox3.SelectedValue = idCliente;
+            DataSet dsFases = null;
             int currentCell = 0;
-            FasesManager manager5 = new FasesManager();
-            set2 = manager5.findFases("idProyecto", true, this.idProy.ToString());
-            foreach (DataRow row in set2.Tables["Fases"].Rows)
+            FasesManager fasesManager = new FasesManager();
+            dsFases = fasesManager.findFases("idProyecto", true, this.idProy.ToString());
+            foreach (DataRow row in dsFases.Tables["Fases"].Rows)
             {
                 FaseVO item = new FaseVO();
                 item.IdFase = int.Parse(row["id"].ToString());
@@ -634,19 +615,19 @@ namespace BrinoVio
                 item.IdResp = int.Parse(row["idResponsable"].ToString());
                 item.FechaIniEstim = row["fecha_ini_estim"].ToString();
                 item.FechaFinEstim = row["fecha_fin_estim"].ToString();
-                TareasManager manager6 = new TareasManager();
-                DataSet set3 = manager6.findTareas("proyecto_fase", true, item.IdFase.ToString());
-                foreach (DataRow row2 in set3.Tables["Tareas"].Rows)
+                TareasManager tareasManager = new TareasManager();
+                DataSet dsTareas = tareasManager.findTareas("proyecto_fase", true, item.IdFase.ToString());
+                foreach (DataRow rowTarea in dsTareas.Tables["Tareas"].Rows)
                 {
                     TareaVO tvo = new TareaVO();
-                    tvo.IdTarea = int.Parse(row2["id"].ToString());
-                    tvo.IdProyectoFase = int.Parse(row2["proyecto_fase"].ToString());
-                    tvo.Descripcion = row2["descripcion"].ToString();
-                    tvo.HorasEstimadas = double.Parse(row2["horas"].ToString());
-                    tvo.Nombre = row2["nombre"].ToString();
-                    tvo.IdResp = int.Parse(row2["idResponsable"].ToString());
-                    tvo.FechaIniEstim = row2["fecha_ini_estim"].ToString();
-                    tvo.FechaFinEstim = row2["fecha_fin_estim"].ToString();
+                    tvo.IdTarea = int.Parse(rowTarea["id"].ToString());
+                    tvo.IdProyectoFase = int.Parse(rowTarea["proyecto_fase"].ToString());
+                    tvo.Descripcion = rowTarea["descripcion"].ToString();
+                    tvo.HorasEstimadas = double.Parse(rowTarea["horas"].ToString());
+                    tvo.Nombre = rowTarea["nombre"].ToString();
+                    tvo.IdResp = int.Parse(rowTarea["idResponsable"].ToString());
+                    tvo.FechaIniEstim = rowTarea["fecha_ini_estim"].ToString();
+                    tvo.FechaFinEstim = rowTarea["fecha_fin_estim"].ToString();
                     tvo.Accion = "N";
                     item.Tareas.Add(tvo);
                 }
@@ -655,24 +636,23 @@ namespace BrinoVio
                 this.proyecto.Fases.Add(item);
             }
             this.dataFases.DataSource = this.proyecto.Fases;
-            GastosManager manager7 = new GastosManager();
-            DataSet set4 = manager7.findGastos("idProyecto", true, this.idProy.ToString());
-            foreach (DataRow row3 in set4.Tables["Gastos"].Rows)
+            GastosManager gastosManager = new GastosManager();
+            DataSet dsGastos = gastosManager.findGastos("idProyecto", true, this.idProy.ToString());
+            foreach (DataRow rowGasto in dsGastos.Tables["Gastos"].Rows)
             {
-                GastoVO tvo2 = new GastoVO();
-                tvo2.IdGasto = int.Parse(row3["id"].ToString());
-                tvo2.IdProyecto = int.Parse(row3["idProyecto"].ToString());
-                tvo2.Concepto = row3["concepto"].ToString();
-                tvo2.Descripcion = row3["descripcion"].ToString();
-                tvo2.Valor = double.Parse(row3["valor"].ToString());
-                this.proyecto.Gastos.Add(tvo2);
+                GastoVO gvo = new GastoVO();
+                gvo.IdGasto = int.Parse(rowGasto["id"].ToString());
+                gvo.IdProyecto = int.Parse(rowGasto["idProyecto"].ToString());
+                gvo.Concepto = rowGasto["concepto"].ToString();
+                gvo.Descripcion = rowGasto["descripcion"].ToString();
+                gvo.Valor = double.Parse(rowGasto["valor"].ToString());
+                this.proyecto.Gastos.Add(gvo);
             }
             this.dataGastos.DataSource = this.proyecto.Gastos;
             if ((currentCell >= 0) && (currentCell < this.dataFases.Rows.Count))
             {
                 this.dataFases.CurrentCell = this.dataFases.Rows[0].Cells["Nombre"];
             }
-            new NuevaFase();
             if (this.dataFases.RowCount != 0)
             {
                 this.dataFases.Columns["IdProyecto"].Visible = false;
@@ -692,7 +672,6 @@ namespace BrinoVio
                 this.dataGastos.Columns["Valor"].HeaderText = "Coste (€)";
                 this.dataGastos.Columns["Valor"].DefaultCellStyle.Format = "#,##0.00";
             }
-            new NuevoGasto();
         }
 
         private bool pasableADouble(string numero)
@@ -711,25 +690,25 @@ namespace BrinoVio
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
             UsuarioVO uvo = null;
-            NuevaFase fase = new NuevaFase {
+            NuevaFase nuevaFase = new NuevaFase {
                 Text = "Crear Nueva Fase del Proyecto"
             };
-            fase.ShowDialog();
-            if (fase.aceptar)
+            nuevaFase.ShowDialog();
+            if (nuevaFase.aceptar)
             {
-                FaseVO item = fase.fase;
+                FaseVO item = nuevaFase.fase;
                 item.IdFase = this.ordenFases;
                 item.Accion = "A";
                 this.ordenFases--;
                 this.proyecto.Fases.Add(item);
             }
             ArrayList list = new ArrayList();
-            foreach (FaseVO vo2 in this.proyecto.Fases)
+            foreach (FaseVO faseVO in this.proyecto.Fases)
             {
-                uvo = new UsuariosManager().getUsuario(vo2.IdResp);
-                vo2.UsuarioResponsable = uvo.Nombre + " " + uvo.Apellidos;
-                if (!vo2.Accion.Equals("E"))
-                    list.Add(vo2);
+                uvo = new UsuariosManager().getUsuario(faseVO.IdResp);
+                faseVO.UsuarioResponsable = uvo.Nombre + " " + uvo.Apellidos;
+                if (!faseVO.Accion.Equals("E"))
+                    list.Add(faseVO);
             }
             this.dataFases.DataSource = list;
             if (this.dataFases.RowCount != 0)
@@ -749,38 +728,38 @@ namespace BrinoVio
             UsuarioVO uvo = null;
             if (this.dataFases.Rows.Count != 0)
             {
-                int num = 0;
-                int num2 = 0;
-                FaseVO vo2 = new FaseVO();
-                foreach (FaseVO vo3 in this.proyecto.Fases)
+                int indice = 0;
+                int indiceModificada = 0;
+                FaseVO modificada = new FaseVO();
+                foreach (FaseVO faseVO in this.proyecto.Fases)
                 {
-                    if (vo3.IdFase == int.Parse(this.dataFases.CurrentRow.Cells["IdFase"].Value.ToString()))
+                    if (faseVO.IdFase == int.Parse(this.dataFases.CurrentRow.Cells["IdFase"].Value.ToString()))
                     {
-                        ModificarFase fase = new ModificarFase(vo3) {
+                        ModificarFase modificarFase = new ModificarFase(faseVO) {
                             Text = "Modificar los datos de la Fase "
                         };
-                        fase.ShowDialog();
-                        if (!vo3.Accion.Equals("A"))
+                        modificarFase.ShowDialog();
+                        if (!faseVO.Accion.Equals("A"))
                         {
-                            vo3.Accion = "M";
+                            faseVO.Accion = "M";
                         }
-                        vo2 = fase.fase;
-                        num2 = num;
+                        modificada = modificarFase.fase;
+                        indiceModificada = indice;
                     }
-                    num++;
+                    indice++;
                 }
-                if (!vo2.Accion.Equals("A"))
+                if (!modificada.Accion.Equals("A"))
                 {
-                    vo2.Accion = "M";
+                    modificada.Accion = "M";
                 }
-                this.proyecto.Fases[num2] = vo2;
+                this.proyecto.Fases[indiceModificada] = modificada;
                 ArrayList list = new ArrayList();
-                foreach (FaseVO vo4 in this.proyecto.Fases)
+                foreach (FaseVO faseVO in this.proyecto.Fases)
                 {
-                    uvo = new UsuariosManager().getUsuario(vo4.IdResp);
-                    vo4.UsuarioResponsable = uvo.Nombre + " " + uvo.Apellidos;
-                    if (!vo4.Accion.Equals("E"))
-                        list.Add(vo4);
+                    uvo = new UsuariosManager().getUsuario(faseVO.IdResp);
+                    faseVO.UsuarioResponsable = uvo.Nombre + " " + uvo.Apellidos;
+                    if (!faseVO.Accion.Equals("E"))
+                        list.Add(faseVO);
                 }
                 this.dataFases.DataSource = list;
                 if (this.dataFases.RowCount != 0)
@@ -807,33 +786,33 @@ namespace BrinoVio
                 if (MessageBox.Show("¿Realmente desea eliminar la FASE seleccionada?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     FaseVO item = null;
-                    DataSet set = new FasesManager().iFaseTieneImputaciones(int.Parse(idFase));
-                    if ((set.Tables["Fases"].Rows.Count > 0) && (MessageBox.Show("La fase tiene tareas con imputaciones de usuarios. Si continua se perderán. ¿Realmente desea eliminar la FASE seleccionada?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No))
+                    DataSet ds = new FasesManager().iFaseTieneImputaciones(int.Parse(idFase));
+                    if ((ds.Tables["Fases"].Rows.Count > 0) && (MessageBox.Show("La fase tiene tareas con imputaciones de usuarios. Si continua se perderán. ¿Realmente desea eliminar la FASE seleccionada?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No))
                     {
                         return;
                     }
-                    foreach (FaseVO vo2 in this.proyecto.Fases)
+                    foreach (FaseVO faseVO in this.proyecto.Fases)
                     {
-                        if (vo2.IdFase == int.Parse(this.dataFases.CurrentRow.Cells["IdFase"].Value.ToString()))
+                        if (faseVO.IdFase == int.Parse(this.dataFases.CurrentRow.Cells["IdFase"].Value.ToString()))
                         {
-                            if (vo2.Accion.Equals("N") || vo2.Accion.Equals("M") || vo2.Accion.Equals("A"))
+                            if (faseVO.Accion.Equals("N") || faseVO.Accion.Equals("M") || faseVO.Accion.Equals("A"))
                             {
-                                vo2.Accion = "E";
+                                faseVO.Accion = "E";
                             }
                             else
                             {
                                 this.proyecto.Fases.Remove(item);
                             }
-                            item = vo2;
+                            item = faseVO;
                             break;
                         }
                     }
                     ArrayList list = new ArrayList();
-                    foreach (FaseVO vo3 in this.proyecto.Fases)
+                    foreach (FaseVO faseVO in this.proyecto.Fases)
                     {
-                        if (!vo3.Accion.Equals("E"))
+                        if (!faseVO.Accion.Equals("E"))
                         {
-                            list.Add(vo3);
+                            list.Add(faseVO);
                         }
                     }
                     this.dataFases.DataSource = list;
@@ -872,9 +851,9 @@ namespace BrinoVio
                 this.proyecto.Gastos.Add(item);
             }
             ArrayList list = new ArrayList();
-            foreach (GastoVO vo2 in this.proyecto.Gastos)
+            foreach (GastoVO gastoVO in this.proyecto.Gastos)
             {
-                list.Add(vo2);
+                list.Add(gastoVO);
             }
             this.dataGastos.DataSource = list;
             if (this.dataGastos.RowCount != 0)
@@ -891,26 +870,26 @@ namespace BrinoVio
         {
             if (this.dataGastos.Rows.Count != 0)
             {
-                int num = 0;
-                int num2 = 0;
-                GastoVO vo = new GastoVO();
-                foreach (GastoVO vo2 in this.proyecto.Gastos)
+                int indice = 0;
+                int indiceModificado = 0;
+                GastoVO modificado = new GastoVO();
+                foreach (GastoVO gastoVO in this.proyecto.Gastos)
                 {
-                    if (vo2.IdGasto == int.Parse(this.dataGastos.CurrentRow.Cells["IdGasto"].Value.ToString()))
+                    if (gastoVO.IdGasto == int.Parse(this.dataGastos.CurrentRow.Cells["IdGasto"].Value.ToString()))
                     {
-                        ModificarGasto gasto = new ModificarGasto(vo2);
+                        ModificarGasto gasto = new ModificarGasto(gastoVO);
                         gasto.Text = "Modificar los datos del Gasto ";
                         gasto.ShowDialog();
-                        vo = gasto.gasto;
-                        num2 = num;
+                        modificado = gasto.gasto;
+                        indiceModificado = indice;
                     }
-                    num++;
+                    indice++;
                 }
-                this.proyecto.Gastos[num2] = vo;
+                this.proyecto.Gastos[indiceModificado] = modificado;
                 ArrayList list = new ArrayList();
-                foreach (GastoVO vo3 in this.proyecto.Gastos)
+                foreach (GastoVO gastoVO in this.proyecto.Gastos)
                 {
-                    list.Add(vo3);
+                    list.Add(gastoVO);
                 }
                 this.dataGastos.DataSource = list;
                 if (this.dataGastos.RowCount != 0)
@@ -933,19 +912,19 @@ namespace BrinoVio
                 if (MessageBox.Show("¿Realmente desea eliminar el GASTO seleccionado?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     GastoVO item = new GastoVO();
-                    foreach (GastoVO vo2 in this.proyecto.Gastos)
+                    foreach (GastoVO gastoVO in this.proyecto.Gastos)
                     {
-                        if (vo2.IdGasto == int.Parse(this.dataGastos.CurrentRow.Cells["IdGasto"].Value.ToString()))
+                        if (gastoVO.IdGasto == int.Parse(this.dataGastos.CurrentRow.Cells["IdGasto"].Value.ToString()))
                         {
-                            item = vo2;
+                            item = gastoVO;
                         }
                     }
                     this.proyecto.Gastos.Remove(item);
                     MessageBox.Show("Gasto Eliminado", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     ArrayList list = new ArrayList();
-                    foreach (GastoVO vo3 in this.proyecto.Gastos)
+                    foreach (GastoVO gastoVO in this.proyecto.Gastos)
                     {
-                        list.Add(vo3);
+                        list.Add(gastoVO);
                     }
                     this.dataGastos.DataSource = list;
                     if (this.dataGastos.RowCount != 0)
